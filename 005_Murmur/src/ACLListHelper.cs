@@ -1,0 +1,45 @@
+namespace Murmur
+{
+    using System.CodeDom.Compiler;
+
+    [GeneratedCode("slice2cs", "3.4.2")]
+    public sealed class ACLListHelper
+    {
+        public static void write(IceInternal.BasicStream os__, ACL[] v__)
+        {
+            if(v__ == null)
+            {
+                os__.writeSize(0);
+            }
+            else
+            {
+                os__.writeSize(v__.Length);
+                for(int ix__ = 0; ix__ < v__.Length; ++ix__)
+                {
+                    if(v__[ix__] == null)
+                    {
+                        ACL tmp__ = new ACL();
+                        tmp__.write__(os__);
+                    }
+                    else
+                    {
+                        v__[ix__].write__(os__);
+                    }
+                }
+            }
+        }
+
+        public static ACL[] read(IceInternal.BasicStream is__)
+        {
+            ACL[] v__;
+            int sz__ = is__.readAndCheckSeqSize(16);
+            v__ = new ACL[sz__];
+            for(int ix__ = 0; ix__ < sz__; ++ix__)
+            {
+                v__[ix__] = new ACL();
+                v__[ix__].read__(is__);
+            }
+            return v__;
+        }
+    }
+}

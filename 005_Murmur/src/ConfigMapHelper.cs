@@ -1,0 +1,41 @@
+namespace Murmur
+{
+    using System.Collections.Generic;
+    using System.CodeDom.Compiler;
+
+    [GeneratedCode("slice2cs", "3.4.2")]
+    public sealed class ConfigMapHelper
+    {
+        public static void write(IceInternal.BasicStream os__, Dictionary<string, string> v__)
+        {
+            if(v__ == null)
+            {
+                os__.writeSize(0);
+            }
+            else
+            {
+                os__.writeSize(v__.Count);
+                foreach(KeyValuePair<string, string> e__ in v__)
+                {
+                    os__.writeString(e__.Key);
+                    os__.writeString(e__.Value);
+                }
+            }
+        }
+
+        public static Dictionary<string, string> read(IceInternal.BasicStream is__)
+        {
+            int sz__ = is__.readSize();
+            Dictionary<string, string> r__ = new Dictionary<string, string>();
+            for(int i__ = 0; i__ < sz__; ++i__)
+            {
+                string k__;
+                string v__;
+                k__ = is__.readString();
+                v__ = is__.readString();
+                r__[k__] = v__;
+            }
+            return r__;
+        }
+    }
+}

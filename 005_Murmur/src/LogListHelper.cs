@@ -1,0 +1,45 @@
+namespace Murmur
+{
+    using System.CodeDom.Compiler;
+
+    [GeneratedCode("slice2cs", "3.4.2")]
+    public sealed class LogListHelper
+    {
+        public static void write(IceInternal.BasicStream os__, LogEntry[] v__)
+        {
+            if(v__ == null)
+            {
+                os__.writeSize(0);
+            }
+            else
+            {
+                os__.writeSize(v__.Length);
+                for(int ix__ = 0; ix__ < v__.Length; ++ix__)
+                {
+                    if(v__[ix__] == null)
+                    {
+                        LogEntry tmp__ = new LogEntry();
+                        tmp__.write__(os__);
+                    }
+                    else
+                    {
+                        v__[ix__].write__(os__);
+                    }
+                }
+            }
+        }
+
+        public static LogEntry[] read(IceInternal.BasicStream is__)
+        {
+            LogEntry[] v__;
+            int sz__ = is__.readAndCheckSeqSize(5);
+            v__ = new LogEntry[sz__];
+            for(int ix__ = 0; ix__ < sz__; ++ix__)
+            {
+                v__[ix__] = new LogEntry();
+                v__[ix__].read__(is__);
+            }
+            return v__;
+        }
+    }
+}

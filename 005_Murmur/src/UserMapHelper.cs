@@ -1,0 +1,53 @@
+namespace Murmur
+{
+    using System.Collections.Generic;
+    using System.CodeDom.Compiler;
+
+    [GeneratedCode("slice2cs", "3.4.2")]
+    public sealed class UserMapHelper
+    {
+        public static void write(IceInternal.BasicStream os__, Dictionary<int, User> v__)
+        {
+            if(v__ == null)
+            {
+                os__.writeSize(0);
+            }
+            else
+            {
+                os__.writeSize(v__.Count);
+                foreach(KeyValuePair<int, User> e__ in v__)
+                {
+                    os__.writeInt(e__.Key);
+                    if(e__.Value == null)
+                    {
+                        User tmp__ = new User();
+                        tmp__.write__(os__);
+                    }
+                    else
+                    {
+                        e__.Value.write__(os__);
+                    }
+                }
+            }
+        }
+
+        public static Dictionary<int, User> read(IceInternal.BasicStream is__)
+        {
+            int sz__ = is__.readSize();
+            Dictionary<int, User> r__ = new Dictionary<int, User>();
+            for(int i__ = 0; i__ < sz__; ++i__)
+            {
+                int k__;
+                k__ = is__.readInt();
+                User v__ = null;
+                if(v__ == null)
+                {
+                    v__ = new User();
+                }
+                v__.read__(is__);
+                r__[k__] = v__;
+            }
+            return r__;
+        }
+    }
+}

@@ -1,0 +1,58 @@
+using _System = global::System;
+using _Microsoft = global::Microsoft;
+
+#pragma warning disable 108 // new keyword hiding
+#pragma warning disable 114 // new keyword hiding
+
+namespace Murmur
+{
+    /// <summary>
+    /// Reply handler for sendMessage. The operation returns nothing, so a success reply carries no
+    /// payload and a failure carries at most one of two typed errors.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.4.2")]
+    internal class _AMD_Server_sendMessage : IceInternal.IncomingAsync, AMD_Server_sendMessage, Ice.AMDCallback
+    {
+        public _AMD_Server_sendMessage(IceInternal.Incoming inc) : base(inc)
+        {
+        }
+
+        public void ice_response()
+        {
+            if(validateResponse__(true))
+            {
+                response__(true);
+            }
+        }
+
+        public override void ice_exception(_System.Exception ex)
+        {
+            try
+            {
+                // Rethrowing lets the catch clauses pick the reply by exception type. Anything not
+                // listed falls to the base handler.
+                throw ex;
+            }
+            catch(InvalidSessionException __ex)
+            {
+                if(validateResponse__(false))
+                {
+                    os__().writeUserException(__ex);
+                    response__(false);
+                }
+            }
+            catch(ServerBootedException __ex)
+            {
+                if(validateResponse__(false))
+                {
+                    os__().writeUserException(__ex);
+                    response__(false);
+                }
+            }
+            catch(_System.Exception __ex)
+            {
+                base.ice_exception(__ex);
+            }
+        }
+    }
+}
