@@ -11,7 +11,7 @@ namespace DorreNia
     class SSHTunnel
     {
         private SshClient _client;
-        private ForwardedPortRemote _fwdPort;
+        private ForwardedPortLocal _fwdPort;
 
         public SSHTunnel()
         {
@@ -20,20 +20,19 @@ namespace DorreNia
 
         public void Connect(string host, uint port, string user, string passphrase = "", string privateKeyFile = "")
         {         
-            ConnectionInfo con = new ConnectionInfo(host, user,
-                    new AuthenticationMethod[]{                        
-			        });
+            AuthenticationMethod method;
 
             // A key file, when given, takes precedence, and the passphrase is then ignored.
             if (!String.IsNullOrEmpty(privateKeyFile))
             {
-                con.AuthenticationMethods.Add(new PrivateKeyAuthenticationMethod(user, new PrivateKeyFile(privateKeyFile)));
+                method = new PrivateKeyAuthenticationMethod(user, new PrivateKeyFile(privateKeyFile));
             }
             else
             {
-                con.AuthenticationMethods.Add(new PasswordAuthenticationMethod(user, passphrase));
+                method = new PasswordAuthenticationMethod(user, passphrase);
             }
-        
+
+            ConnectionInfo con = new ConnectionInfo(host, (int)port, user, method);
 
 
             _client = new SshClient(con);
@@ -46,7 +45,7 @@ namespace DorreNia
            // harmless because _client is cleared.
            if (_client != null && _client.IsConnected)
            {
-               _client.RemoveForwardedPort(_fwdPort);
+               if (_fwdPort != null) _client.RemoveForwardedPort(_fwdPort);
                _client.Disconnect();
            }
 
@@ -59,14 +58,13 @@ namespace DorreNia
         /// </summary>
         public bool SetPortForwardingL(uint lPort, string host, uint rPort)
         {
-            _fwdPort = new ForwardedPortRemote(lPort, host, rPort);
+            // Listens on the local loopback port and forwards to host:rPort as the SSH server sees it.
+            _fwdPort = new ForwardedPortLocal("127.0.0.1", lPort, host, rPort);
 
             try
             {
-                // Called on a client that Connect has already connected.
-                _client.Connect();            
-
-                _client.AddForwardedPort(_fwdPort);           
+                _client.AddForwardedPort(_fwdPort);
+                _fwdPort.Start();
                 
                 // The result reflects whether the client is still connected once the port has been
                 // added.

@@ -1,5 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Net;
+using System.Threading;
+using System.Threading.Tasks;
 using Renci.SshNet.Common;
 using System.Windows.Forms;
 
@@ -10,21 +14,24 @@ namespace DorreNia
     /// </summary>
     class ServerConnection : IDisposable
     {
-        public MurmurPlugin.IInstance Instance;
+        public Dorrenia.Session Session;
         public Connection Connection;
         private SSHTunnel _ssh;
 
         public ServerConnection(Connection c)
         {
             this.Connection = c;
-            this.Instance = (new MurmurAdapter.Adapter(this.Connection.Version)).Instance;
         }        
+
+        public Dorrenia.IAdministration Admin => (Dorrenia.IAdministration)Session.Backend;
+
+        public string ServerVersion => Session.ServerVersion;
 
         /// <summary>
         /// Any failure disposes the tunnel and rethrows, so the caller never gets a half-open
         /// tunnel.
         /// </summary>
-        public void Connect()
+        public async Task Connect()
         {
             try
             {
@@ -39,11 +46,11 @@ namespace DorreNia
 
                 if (this.Connection.SSH != null)
                 {
-                    // Refuses to build a tunnel when the target port already answers within a
-                    // timeout of 3, and shows the error to the user before throwing.
-                    if (MurmurPlugin.Helper.IsPortOpened(this.Connection.Address, this.Connection.Port, 3))
+                    // Refuses to build a tunnel when the local port it would bind already answers
+                    // within a timeout of 3, and shows the error to the user before throwing.
+                    if (MurmurPlugin.Helper.IsPortOpened(this.Connection.Address, this.Connection.SSH.LocalPort, 3))
                     {
-                        string e = String.Format("Port {0} on {1} is busy", this.Connection.Port, this.Connection.Address);
+                        string e = String.Format("Port {0} on {1} is busy", this.Connection.SSH.LocalPort, this.Connection.Address);
                         MessageBox.Show(e, "Can not create SSH tunnel", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         throw new Exception(e);
                     }
@@ -53,7 +60,7 @@ namespace DorreNia
                     Log.Info(String.Format("Connecting to SSH {0}:{1} ({2}) ...", this.Connection.SSH.Host, this.Connection.SSH.Port, this.Connection.SSH.UsePublicKey ? "using key file" : "using passphrase"));
 
                     // An empty key file path makes SSHTunnel use password authentication.
-                    _ssh.Connect(this.Connection.SSH.Host, this.Connection.SSH.Port, this.Connection.SSH.Username, this.Connection.SSH.PassPhrase, this.Connection.SSH.UsePublicKey ? this.Connection.SSH.PrivateKeyFile : "");
+                    await Task.Run(() => _ssh.Connect(this.Connection.SSH.Host, this.Connection.SSH.Port, this.Connection.SSH.Username, this.Connection.SSH.PassPhrase, this.Connection.SSH.UsePublicKey ? this.Connection.SSH.PrivateKeyFile : ""));
                     if (!_ssh.SetPortForwardingL(this.Connection.SSH.LocalPort, this.Connection.Address, this.Connection.Port))
                     {
                         throw new SshException(String.Format("Could not set port forwarding on {0} ({1} -> {2})", this.Connection.Address, this.Connection.SSH.LocalPort, this.Connection.Port));
@@ -62,34 +69,57 @@ namespace DorreNia
                     Log.Info(String.Format("Connecting to Ice on local host {0}:{1} ...", this.Connection.Address, this.Connection.SSH.LocalPort));
                     // Through the tunnel, Ice is reached at SSH.LocalPort rather than the server's
                     // own port.
-                    Instance.Connect(this.Connection.Address, this.Connection.SSH.LocalPort, this.Connection.Password, "127.0.0.1", 0, 1000);
+                    Session = await Dorrenia.Session.ConnectAsync(this.Connection.Address, this.Connection.SSH.LocalPort, this.Connection.Password, this.Connection.IceLibraryVersion);
                 }
                 else
                 {
                     Log.Info(String.Format("Connecting to Ice {0}:{1} ...", this.Connection.Address, this.Connection.Port));
-                    Instance.Connect(this.Connection.Address, this.Connection.Port, this.Connection.Password, "127.0.0.1", 0, 1000);
+                    Session = await Dorrenia.Session.ConnectAsync(this.Connection.Address, this.Connection.Port, this.Connection.Password, this.Connection.IceLibraryVersion);
                 }                
             }            
-            catch (MurmurPlugin.InvalidSecretException e)
+            catch (Exception)
             {
                 this.Dispose();
-                throw new MurmurPlugin.InvalidSecretException();
-            }
-            catch (Exception e)
-            {
-                this.Dispose();
-                // Only the message is kept. The original type and stack trace are lost.
-                throw new Exception(e.Message);
+                // The exception keeps its type, since Form1 picks the status it shows from it.
+                throw;
             }
 
             Log.Info("Connected");
         }      
  	
 
+        /// <summary>
+        /// The server's own configuration over the host's defaults. An unset or non-numeric port is
+        /// the default port + id - 1, as Murmur assigns it.
+        /// </summary>
+        public async Task<Dictionary<string, string>> Configuration(Dorrenia.IAdminServer server, CancellationToken ct = default)
+        {
+            var defaults = Admin.Defaults(ct);
+            var own = server.Configuration(ct);
+            await Task.WhenAll(defaults, own);
+            var config = new Dictionary<string, string>(await defaults);
+            foreach (var pair in await own) config[pair.Key] = pair.Value;
+            if (!(await own).TryGetValue("port", out var port) || !int.TryParse(port, out _))
+                config["port"] = (int.Parse((await defaults)["port"]) + server.Id - 1).ToString();
+            return config;
+        }
+
+        /// <summary>The port Murmur gives a new server: the default port + the next id - 1.</summary>
+        public async Task<int> NextPort()
+        {
+            var servers = await Admin.List();
+            var defaults = await Admin.Defaults(CancellationToken.None);
+            return int.Parse(defaults["port"]) + servers.Select(s => s.Id).DefaultIfEmpty(0).Max();
+        }
+
         #region IDisposable Members
 
         public void Dispose()
         {
+            if (Session != null)
+            {
+                Session.Dispose();
+            }
             if (_ssh != null)
             {
                 _ssh.Disconnect();

@@ -5,9 +5,9 @@ namespace Dorrenia;
 
 public interface IAdministration
 {
-    Task<IAdminServer[]> List(CancellationToken ct);
-    Task<IAdminServer> OpenServer(int id, CancellationToken ct);
-    Task<IAdminServer> Create(CancellationToken ct);
+    Task<IAdminServer[]> List(CancellationToken ct = default);
+    Task<IAdminServer> OpenServer(int id, CancellationToken ct = default);
+    Task<IAdminServer> Create(CancellationToken ct = default);
     Task<Dictionary<string, string>> Defaults(CancellationToken ct);
 }
 
@@ -22,12 +22,12 @@ public interface IBackend
     Endpoint[] CallbackEndpoints { get; }
     Task<ObjectPrx> Server(int id, CancellationToken ct);
     Task<int[]> Running(CancellationToken ct);
-    Task<VirtualServerEntity> Backup(int id, CancellationToken ct);
+    Task<VirtualServerEntity> Backup(int id, CancellationToken ct = default);
     /// <summary>
     /// protectCreated is optional and receives an int. What it guards, and when the returned
     /// IDisposable is released, are left to the implementation.
     /// </summary>
-    Task<int> Restore(VirtualServerEntity snapshot, int? target, CancellationToken ct, Func<int, Task<IDisposable>>? protectCreated = null);
+    Task<int> Restore(VirtualServerEntity snapshot, int? target, CancellationToken ct = default, Func<int, Task<IDisposable>>? protectCreated = null);
     Task RunGameLogin(int id, IGameLogin login, CancellationToken ct);
     Task<object> Viewer(int id, CancellationToken ct);
     Task Subscribe(int? id, Func<System.Threading.Channels.ChannelReader<ServerEvent>, Task> consume, CancellationToken ct);
