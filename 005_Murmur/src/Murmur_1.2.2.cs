@@ -2,14 +2,6 @@ namespace Murmur {
     using System;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.4.2")]
-    public enum UserInfo : int {
-        UserName = 0,
-        UserEmail = 1,
-        UserComment = 2,
-        UserHash = 3,
-        UserPassword = 4,
-    }
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.4.2")]
     public interface ServerUpdatingAuthenticatorPrx : ServerAuthenticatorPrx {
         int registerUser(System.Collections.Generic.Dictionary<UserInfo, string> info);
         int registerUser(System.Collections.Generic.Dictionary<UserInfo, string> info, System.Collections.Generic.Dictionary<string, string> context__);

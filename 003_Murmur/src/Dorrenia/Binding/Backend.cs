@@ -376,7 +376,7 @@ public sealed class Backend : IAdministration, IBackend
         var destinationNames = existing.ToLookup(p => p.Key, p => p.Value, StringComparer.OrdinalIgnoreCase);
         // Every source user must carry a Username, or this throws.
         var sourceNames = s.Users.Values.ToLookup(
-            u => u.Info[MurmurPlugin.VirtualServerEntity.User.UserInfo.Username],
+            u => u.Info[MurmurPlugin.VirtualServerEntity.User.UserInfo.UserName],
             StringComparer.OrdinalIgnoreCase);
         foreach (var u in s.Users.Values.Where(u => u.Id != 0))
         {
@@ -675,7 +675,7 @@ public sealed class Backend : IAdministration, IBackend
             }
             else if (!current.ctx.TryGetValue("secret", out var supplied) || secret != supplied) return -1;
             // IO and access failures return -3 instead of escaping the dispatch.
-            try { return login.Authenticate(name, pw, certhash, ref newname); }
+            try { return login.Authenticate(name, pw, certhash, out newname); }
             catch (IOException) { return -3; }
             catch (UnauthorizedAccessException) { return -3; }
         }

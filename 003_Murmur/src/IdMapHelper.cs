@@ -4,9 +4,9 @@ namespace Murmur
     using System.CodeDom.Compiler;
 
     [GeneratedCode("slice2cs", "3.4.2")]
-    public sealed class NameMapHelper
+    public sealed class IdMapHelper
     {
-        public static void write(IceInternal.BasicStream os__, Dictionary<int, string> v__)
+        public static void write(Ice.OutputStream os__, Dictionary<string, int> v__)
         {
             if(v__ == null)
             {
@@ -15,24 +15,24 @@ namespace Murmur
             else
             {
                 os__.writeSize(v__.Count);
-                foreach(KeyValuePair<int, string> e__ in v__)
+                foreach(KeyValuePair<string, int> e__ in v__)
                 {
-                    os__.writeInt(e__.Key);
-                    os__.writeString(e__.Value);
+                    os__.writeString(e__.Key);
+                    os__.writeInt(e__.Value);
                 }
             }
         }
 
-        public static Dictionary<int, string> read(IceInternal.BasicStream is__)
+        public static Dictionary<string, int> read(Ice.InputStream is__)
         {
             int sz__ = is__.readSize();
-            Dictionary<int, string> r__ = new Dictionary<int, string>();
+            Dictionary<string, int> r__ = new Dictionary<string, int>();
             for(int i__ = 0; i__ < sz__; ++i__)
             {
-                int k__;
-                string v__;
-                k__ = is__.readInt();
-                v__ = is__.readString();
+                string k__;
+                int v__;
+                k__ = is__.readString();
+                v__ = is__.readInt();
                 r__[k__] = v__;
             }
             return r__;

@@ -4,9 +4,9 @@ namespace Murmur
     using System.CodeDom.Compiler;
 
     [GeneratedCode("slice2cs", "3.4.2")]
-    public sealed class UserMapHelper
+    public sealed class ChannelMapHelper
     {
-        public static void write(IceInternal.BasicStream os__, Dictionary<int, User> v__)
+        public static void write(Ice.OutputStream os__, Dictionary<int, Channel> v__)
         {
             if(v__ == null)
             {
@@ -15,36 +15,36 @@ namespace Murmur
             else
             {
                 os__.writeSize(v__.Count);
-                foreach(KeyValuePair<int, User> e__ in v__)
+                foreach(KeyValuePair<int, Channel> e__ in v__)
                 {
                     os__.writeInt(e__.Key);
                     if(e__.Value == null)
                     {
-                        User tmp__ = new User();
-                        tmp__.write__(os__);
+                        Channel tmp__ = new Channel();
+                        tmp__.ice_writeMembers(os__);
                     }
                     else
                     {
-                        e__.Value.write__(os__);
+                        e__.Value.ice_writeMembers(os__);
                     }
                 }
             }
         }
 
-        public static Dictionary<int, User> read(IceInternal.BasicStream is__)
+        public static Dictionary<int, Channel> read(Ice.InputStream is__)
         {
             int sz__ = is__.readSize();
-            Dictionary<int, User> r__ = new Dictionary<int, User>();
+            Dictionary<int, Channel> r__ = new Dictionary<int, Channel>();
             for(int i__ = 0; i__ < sz__; ++i__)
             {
                 int k__;
                 k__ = is__.readInt();
-                User v__ = null;
+                Channel v__ = null;
                 if(v__ == null)
                 {
-                    v__ = new User();
+                    v__ = new Channel();
                 }
-                v__.read__(is__);
+                v__.ice_readMembers(is__);
                 r__[k__] = v__;
             }
             return r__;

@@ -6,7 +6,7 @@ namespace Murmur
     [GeneratedCode("slice2cs", "3.4.2")]
     public sealed class ConfigMapHelper
     {
-        public static void write(IceInternal.BasicStream os__, Dictionary<string, string> v__)
+        public static void write(Ice.OutputStream os__, Dictionary<string, string> v__)
         {
             if(v__ == null)
             {
@@ -23,7 +23,7 @@ namespace Murmur
             }
         }
 
-        public static Dictionary<string, string> read(IceInternal.BasicStream is__)
+        public static Dictionary<string, string> read(Ice.InputStream is__)
         {
             int sz__ = is__.readSize();
             Dictionary<string, string> r__ = new Dictionary<string, string>();

@@ -5,7 +5,7 @@ namespace Murmur
     [GeneratedCode("slice2cs", "3.4.2")]
     public sealed class CertificateListHelper
     {
-        public static void write(IceInternal.BasicStream os__, byte[][] v__)
+        public static void write(Ice.OutputStream os__, byte[][] v__)
         {
             if(v__ == null)
             {
@@ -21,7 +21,7 @@ namespace Murmur
             }
         }
 
-        public static byte[][] read(IceInternal.BasicStream is__)
+        public static byte[][] read(Ice.InputStream is__)
         {
             byte[][] v__;
             int sz__ = is__.readAndCheckSeqSize(1);

@@ -6,7 +6,7 @@ namespace Murmur
     [GeneratedCode("slice2cs", "3.4.2")]
     public sealed class UserInfoMapHelper
     {
-        public static void write(IceInternal.BasicStream os__, Dictionary<UserInfo, string> v__)
+        public static void write(Ice.OutputStream os__, Dictionary<UserInfo, string> v__)
         {
             if(v__ == null)
             {
@@ -17,13 +17,13 @@ namespace Murmur
                 os__.writeSize(v__.Count);
                 foreach(KeyValuePair<UserInfo, string> e__ in v__)
                 {
-                    os__.writeByte((byte)e__.Key, 5);
+                    os__.writeEnum((int)e__.Key, 6);
                     os__.writeString(e__.Value);
                 }
             }
         }
 
-        public static Dictionary<UserInfo, string> read(IceInternal.BasicStream is__)
+        public static Dictionary<UserInfo, string> read(Ice.InputStream is__)
         {
             int sz__ = is__.readSize();
             Dictionary<UserInfo, string> r__ = new Dictionary<UserInfo, string>();
@@ -31,7 +31,7 @@ namespace Murmur
             {
                 UserInfo k__;
                 string v__;
-                k__ = (UserInfo)is__.readByte(5);
+                k__ = (UserInfo)is__.readEnum(6);
                 v__ = is__.readString();
                 r__[k__] = v__;
             }

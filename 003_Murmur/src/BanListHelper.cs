@@ -3,9 +3,9 @@ namespace Murmur
     using System.CodeDom.Compiler;
 
     [GeneratedCode("slice2cs", "3.4.2")]
-    public sealed class ACLListHelper
+    public sealed class BanListHelper
     {
-        public static void write(IceInternal.BasicStream os__, ACL[] v__)
+        public static void write(Ice.OutputStream os__, Ban[] v__)
         {
             if(v__ == null)
             {
@@ -18,26 +18,26 @@ namespace Murmur
                 {
                     if(v__[ix__] == null)
                     {
-                        ACL tmp__ = new ACL();
-                        tmp__.write__(os__);
+                        Ban tmp__ = new Ban();
+                        tmp__.ice_writeMembers(os__);
                     }
                     else
                     {
-                        v__[ix__].write__(os__);
+                        v__[ix__].ice_writeMembers(os__);
                     }
                 }
             }
         }
 
-        public static ACL[] read(IceInternal.BasicStream is__)
+        public static Ban[] read(Ice.InputStream is__)
         {
-            ACL[] v__;
+            Ban[] v__;
             int sz__ = is__.readAndCheckSeqSize(16);
-            v__ = new ACL[sz__];
+            v__ = new Ban[sz__];
             for(int ix__ = 0; ix__ < sz__; ++ix__)
             {
-                v__[ix__] = new ACL();
-                v__[ix__].read__(is__);
+                v__[ix__] = new Ban();
+                v__[ix__].ice_readMembers(is__);
             }
             return v__;
         }

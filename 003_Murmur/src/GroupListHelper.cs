@@ -5,7 +5,7 @@ namespace Murmur
     [GeneratedCode("slice2cs", "3.4.2")]
     public sealed class GroupListHelper
     {
-        public static void write(IceInternal.BasicStream os__, Group[] v__)
+        public static void write(Ice.OutputStream os__, Group[] v__)
         {
             if(v__ == null)
             {
@@ -19,17 +19,17 @@ namespace Murmur
                     if(v__[ix__] == null)
                     {
                         Group tmp__ = new Group();
-                        tmp__.write__(os__);
+                        tmp__.ice_writeMembers(os__);
                     }
                     else
                     {
-                        v__[ix__].write__(os__);
+                        v__[ix__].ice_writeMembers(os__);
                     }
                 }
             }
         }
 
-        public static Group[] read(IceInternal.BasicStream is__)
+        public static Group[] read(Ice.InputStream is__)
         {
             Group[] v__;
             int sz__ = is__.readAndCheckSeqSize(7);
@@ -37,7 +37,7 @@ namespace Murmur
             for(int ix__ = 0; ix__ < sz__; ++ix__)
             {
                 v__[ix__] = new Group();
-                v__[ix__].read__(is__);
+                v__[ix__].ice_readMembers(is__);
             }
             return v__;
         }
