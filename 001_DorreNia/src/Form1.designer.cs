@@ -677,6 +677,7 @@ namespace DorreNia
       this.chkServerRememberChannel.Size = new System.Drawing.Size(18, 17);
       this.chkServerRememberChannel.TabIndex = 49;
       this.chkServerRememberChannel.UseVisualStyleBackColor = true;
+      this.chkServerRememberChannel.CheckedChanged += new System.EventHandler(this.chkServerRememberChannel_CheckedChanged);
       // 
       // label23
       // 

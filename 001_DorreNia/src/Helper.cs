@@ -39,5 +39,18 @@ namespace DorreNia
             // Removes the trailing dot and any dots left by pieces that were all zeros.
             return builder.ToString().Trim(new char[]{'.'});
         }
+
+        /// <summary>
+        /// Formats a client version as "major.minor.patch". A non-zero version2 is Mumble 1.5's
+        /// layout of 16 bits each from the top, e.g. 0x0001000500020000 is "1.5.2". Otherwise the
+        /// legacy version is read as 0xMMMMmmpp, e.g. 0x010204 is "1.2.4".
+        /// </summary>
+        public static string GetVersionString(int version, long version2)
+        {
+            if (version2 != 0)
+                return string.Format("{0}.{1}.{2}", (version2 >> 48) & 0xFFFF, (version2 >> 32) & 0xFFFF,
+                    (version2 >> 16) & 0xFFFF);
+            return string.Format("{0}.{1}.{2}", (version >> 16) & 0xFFFF, (version >> 8) & 0xFF, version & 0xFF);
+        }
     }
 }

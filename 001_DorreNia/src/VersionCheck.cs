@@ -3,6 +3,7 @@ using System.Text;
 using System.Net;
 using System.Net.NetworkInformation;
 using System.Collections.Specialized;
+using System.Threading.Tasks;
 
 namespace DorreNia
 {
@@ -42,6 +43,26 @@ namespace DorreNia
             catch (Exception e)
             {
                 
+            }
+        }
+
+        /// <summary>
+        /// Posts the program's version as form field "d" and returns true when the reply, read as
+        /// ASCII, is a newer version: "1.0.1" is newer than 1.0.0.0, "1.0" and "1.0.0" are not.
+        /// Network errors are thrown to the caller.
+        /// </summary>
+        public static async Task<bool> IsUpdateAvailableAsync()
+        {
+            Version current = typeof(VersionCheck).Assembly.GetName().Version;
+            NameValueCollection nv = new NameValueCollection();
+            nv.Add("d", current.ToString());
+
+            using (WebClient client = new WebClient())
+            {
+                byte[] reply = await client.UploadValuesTaskAsync(_uri, nv);
+                // A missing component counts as -1, so it never makes the reply newer.
+                return Version.TryParse(Encoding.ASCII.GetString(reply).Trim(), out Version latest) &&
+                    latest > current;
             }
         }
 
