@@ -222,11 +222,13 @@ public sealed class InputStream
         }
         var flags = encaps.sliceFlags = readByte();
         string? typeId = null;
-        switch (flags & 3)
+        // An exception slice always carries its type id as a string, whatever the flags say.
+        if (readingException) typeId = readString();
+        else switch (flags & 3)
         {
             case 1:
                 typeId = readString();
-                if (!readingException) encaps.typeIds.Add(typeId);
+                encaps.typeIds.Add(typeId);
                 break;
             case 2:
                 var index = readSize();
@@ -299,10 +301,13 @@ public sealed class InputStream
         else
         {
             var start = pos;
+            var known = encaps.typeIds.Count;
             var typeId = startSlice() ?? throw new MarshalException("Compact type ids are not supported.");
             var type = SliceTypeIdAttribute.Find(typeId);
             if (type is null || !typeof(Value).IsAssignableFrom(type)) throw new MarshalException($"No class for type id {typeId}.");
-            encaps.typeIds.RemoveAt(encaps.typeIds.Count - 1);
+            // The instance reads its slice header again: forget a type id string this peek added
+            // (an index refers to an id already known and adds none).
+            if (encaps.typeIds.Count > known) encaps.typeIds.RemoveAt(known);
             pos = start;
             v = (Value)Activator.CreateInstance(type)!;
             encaps.values[++encaps.valueIndex] = v;
