@@ -1,0 +1,133 @@
+using System.Reflection;
+using System.Windows.Forms;
+using DorreNia;
+using Xunit;
+
+namespace Dorrenia.Tests;
+
+/// <summary>
+/// Runs the program's main window on its own STA thread with a message loop, in a fresh working
+/// directory (where Config keeps its file), and lets a test reach into it on that thread.
+/// </summary>
+public sealed class Ui : IDisposable
+{
+    private readonly Thread thread;
+    public readonly Form1 Form;
+    public readonly string Folder;
+
+    /// <param name="folder">A workspace already prepared, else a new one.</param>
+    public Ui(string? folder = null)
+    {
+        Folder = folder ?? Workspace();
+        Form1? form = null;
+        var shown = new ManualResetEventSlim();
+        Exception? failure = null;
+        thread = new Thread(() =>
+        {
+            try
+            {
+                form = new Form1();
+                form.Shown += (_, _) => shown.Set();
+                Application.Run(form);
+            }
+            catch (Exception e)
+            {
+                failure = e;
+                shown.Set();
+            }
+        });
+        thread.SetApartmentState(ApartmentState.STA);
+        thread.IsBackground = true;
+        thread.Start();
+        Assert.True(shown.Wait(TimeSpan.FromSeconds(60)), "The main window did not open.");
+        if (failure is not null) throw new InvalidOperationException("The main window failed to open.", failure);
+        Form = form!;
+    }
+
+    /// <summary>A new empty working directory; Config forgets what it read from the last one.</summary>
+    public static string Workspace()
+    {
+        var folder = Path.Combine(Path.GetTempPath(), "dorrenia-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(folder);
+        Directory.SetCurrentDirectory(folder);
+        ForgetConfig();
+        return folder;
+    }
+
+    /// <summary>As after a restart: Config reads its file again on next use.</summary>
+    public static void ForgetConfig() => typeof(Config).GetField("stored", BindingFlags.NonPublic | BindingFlags.Static)!.SetValue(null, null);
+
+    public T Invoke<T>(Func<T> f) => (T)Form.Invoke(f);
+
+    public void Invoke(Action a) => Form.Invoke(a);
+
+    /// <summary>Starts something that may open a modal dialog, without waiting for it.</summary>
+    public void Post(Action a) => Form.BeginInvoke(a);
+
+    /// <summary>A private field of the form (controls, menu items, state), read on the UI thread.</summary>
+    public T Get<T>(string name) => Invoke(() => Field<T>(Form, name));
+
+    public static T Field<T>(object owner, string name)
+        => (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)!.GetValue(owner)!;
+
+    public void WaitFor(Func<bool> condition, string what, int seconds = 30)
+    {
+        var until = DateTime.UtcNow.AddSeconds(seconds);
+        while (!Invoke(condition))
+        {
+            if (DateTime.UtcNow > until) throw new TimeoutException("Timed out waiting for " + what + "; status: " + Status);
+            Thread.Sleep(50);
+        }
+    }
+
+    /// <summary>Waits until no operation runs; the status bar then shows how the last one ended.</summary>
+    public void Idle(int seconds = 30) => WaitFor(() => !Field<bool>(Form, "busy"), "the operation to end", seconds);
+
+    public string Status => Invoke(() => Field<Label>(Form, "lblStatusBar").Text);
+
+    /// <summary>Waits for an open window of type T other than the main one.</summary>
+    public T Dialog<T>(int seconds = 30) where T : System.Windows.Forms.Form
+    {
+        T? found = null;
+        WaitFor(() => (found = Application.OpenForms.OfType<T>().FirstOrDefault(f => f != Form && f.Visible)) is not null, typeof(T).Name);
+        return found!;
+    }
+
+    /// <summary>Answers the open message box with the given result and returns its text.</summary>
+    public string Answer(DialogResult result)
+    {
+        var box = Dialog<System.Windows.Forms.Form>();
+        return Invoke(() =>
+        {
+            var text = string.Join(" ", box.Controls.Cast<Control>().Select(c => c.Text)) + " " + box.Text;
+            box.DialogResult = result;
+            return text;
+        });
+    }
+
+    /// <summary>Clicks a menu item by its path of texts, e.g. "Murmur Servers", "alpha", "Connect".</summary>
+    public void Menu(params string[] path) => Post(() =>
+    {
+        ToolStripItemCollection items = Field<MenuStrip>(Form, "menuStrip").Items;
+        ToolStripMenuItem? item = null;
+        foreach (var text in path)
+        {
+            item = items.OfType<ToolStripMenuItem>().First(i => i.Text == text);
+            items = item.DropDownItems;
+        }
+        item!.PerformClick();
+    });
+
+    public void Dispose()
+    {
+        try
+        {
+            if (thread.IsAlive)
+            {
+                Post(() => Form.Close());
+                thread.Join(TimeSpan.FromSeconds(30));
+            }
+        }
+        catch (InvalidOperationException) { }
+    }
+}
