@@ -24,10 +24,14 @@ namespace Murmur
         {
             try
             {
+                // Blocks on the shared async path; passing true lets Ice treat this as a
+                // synchronous invocation.
                 return _iceI_getServerAsync(id, context, null, System.Threading.CancellationToken.None, true).Result;
             }
             catch(System.AggregateException ex)
             {
+                // Unwraps the AggregateException from Result so callers get the same Ice exception
+                // as the async overloads.
                 throw ex.InnerException;
             }
         }
@@ -165,7 +169,10 @@ namespace Murmur
         private System.Threading.Tasks.Task<ServerPrx?> _iceI_getServerAsync(int iceP_id, System.Collections.Generic.Dictionary<string, string>? context, System.IProgress<bool>? progress,
             System.Threading.CancellationToken cancel, bool synchronous)
         {
+            // Every Meta operation returns a value or declares an exception, so it needs a reply.
             iceCheckTwowayOnly(_getServer_name);
+            // Turns the reply into a Task and forwards sent progress and cancellation to the
+            // caller.
             var completed = new Ice.Internal.OperationTaskCompletionCallback<ServerPrx?>(progress, cancel);
             _iceI_getServer(iceP_id, context, synchronous, completed);
             return completed.Task;
@@ -173,6 +180,8 @@ namespace Murmur
         private void _iceI_getServer(int iceP_id, System.Collections.Generic.Dictionary<string, string>? context, bool synchronous, Ice.Internal.OutgoingAsyncCompletionCallback completed)
         {
             var outAsync = getOutgoingAsync<ServerPrx?>(completed);
+            // Idempotent lets Ice resend the request after some connection failures; reading a
+            // server proxy has no side effect.
             outAsync.invoke(_getServer_name, Ice.OperationMode.Idempotent, default(System.Nullable<Ice.FormatType>), context, synchronous,
                 ostr =>
                 {
@@ -180,6 +189,9 @@ namespace Murmur
                 },
                 ex =>
                 {
+                    // Rethrowing lets the catch clauses sort the exception by type: a declared one
+                    // escapes as itself, any other user exception is swallowed here and Ice then
+                    // reports it as UnknownUserException.
                     try
                     {
                         throw ex;
@@ -192,6 +204,7 @@ namespace Murmur
                     {
                     }
                 },
+                // An unknown id comes back as a null proxy.
                 istr => ServerPrxHelper.read(istr));
         }
 
@@ -211,6 +224,7 @@ namespace Murmur
         private void _iceI_newServer(System.Collections.Generic.Dictionary<string, string>? context, bool synchronous, Ice.Internal.OutgoingAsyncCompletionCallback completed)
         {
             var outAsync = getOutgoingAsync<ServerPrx?>(completed);
+            // Normal mode: each call creates a server, so Ice must not resend it.
             outAsync.invoke(_newServer_name, Ice.OperationMode.Normal, default(System.Nullable<Ice.FormatType>), context, synchronous,
                 null,
                 ex =>
@@ -351,6 +365,7 @@ namespace Murmur
         private void _iceI_getVersion(System.Collections.Generic.Dictionary<string, string>? context, bool synchronous, Ice.Internal.OutgoingAsyncCompletionCallback completed)
         {
             var outAsync = getOutgoingAsync<Meta_GetVersionResult>(completed);
+            // getVersion declares no exception and needs no secret, so it also serves as a probe.
             outAsync.invoke(_getVersion_name, Ice.OperationMode.Idempotent, default(System.Nullable<Ice.FormatType>), context, synchronous,
                 null,
                 null,
