@@ -482,20 +482,8 @@ namespace Murmur
             var outAsync = getOutgoingAsync<int>(completed);
             outAsync.invoke(_getUptime_name, Ice.OperationMode.Idempotent, default(System.Nullable<Ice.FormatType>), context, synchronous,
                 null,
-                ex =>
-                {
-                    try
-                    {
-                        throw ex;
-                    }
-                    catch(InvalidSecretException)
-                    {
-                        throw;
-                    }
-                    catch(Ice.UserException)
-                    {
-                    }
-                },
+                // Murmur.ice declares no exception for this operation.
+                null,
                 istr => istr.readInt());
         }
 
@@ -517,20 +505,8 @@ namespace Murmur
             var outAsync = getOutgoingAsync<string>(completed);
             outAsync.invoke(_getSlice_name, Ice.OperationMode.Idempotent, default(System.Nullable<Ice.FormatType>), context, synchronous,
                 null,
-                ex =>
-                {
-                    try
-                    {
-                        throw ex;
-                    }
-                    catch(InvalidSecretException)
-                    {
-                        throw;
-                    }
-                    catch(Ice.UserException)
-                    {
-                    }
-                },
+                // Murmur.ice declares no exception for this operation.
+                null,
                 istr => istr.readString());
         }
 
@@ -552,20 +528,8 @@ namespace Murmur
             var outAsync = getOutgoingAsync<System.Collections.Generic.Dictionary<string, string>>(completed);
             outAsync.invoke(_getSliceChecksums_name, Ice.OperationMode.Idempotent, default(System.Nullable<Ice.FormatType>), context, synchronous,
                 null,
-                ex =>
-                {
-                    try
-                    {
-                        throw ex;
-                    }
-                    catch(InvalidSecretException)
-                    {
-                        throw;
-                    }
-                    catch(Ice.UserException)
-                    {
-                    }
-                },
+                // Murmur.ice declares no exception for this operation.
+                null,
                 // Ice::SliceChecksumDict is a dictionary<string, string>, so ConfigMapHelper reads it,
                 // as the skeleton writes it.
                 istr => ConfigMapHelper.read(istr));

@@ -33,6 +33,7 @@ public sealed class Connection
     private readonly ConcurrentDictionary<int, TaskCompletionSource<(ReplyStatus, InputStream)>> pending = new();
     private readonly IPConnectionInfo info;
     private int nextRequestId;
+    private Task dispatching = Task.CompletedTask;
     private volatile bool closed;
 
     internal Connection(Communicator communicator, TcpClient client, ObjectAdapter? adapter)
@@ -196,7 +197,9 @@ public sealed class Connection
                         if (pending.TryGetValue(requestId, out var reply)) reply.TrySetResult((status, istr));
                         break;
                     case RequestMessage:
-                        _ = Task.Run(() => DispatchAsync(body));
+                        // Requests from one connection are dispatched one after another, in the
+                        // order they arrived, off the reading loop.
+                        dispatching = dispatching.ContinueWith(_ => DispatchAsync(body), TaskScheduler.Default).Unwrap();
                         break;
                     case CloseConnectionMessage:
                         // The peer closes only with no request in dispatch, so anything waiting may be resent.

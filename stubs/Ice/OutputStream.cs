@@ -224,11 +224,15 @@ public sealed class OutputStream
         encaps.sliceFlagsPos = pos;
         byte flags = 0;
         writeByte(0);
-        if (encaps.inException || compactId < 0 && !encaps.typeIds.ContainsKey(typeId))
+        if (encaps.inException)
+        {
+            writeString(typeId); // an exception slice always carries its type id as a string, flagged by no bits
+        }
+        else if (compactId < 0 && !encaps.typeIds.ContainsKey(typeId))
         {
             flags |= 1;
             writeString(typeId);
-            if (!encaps.inException) encaps.typeIds[typeId] = encaps.typeIds.Count + 1;
+            encaps.typeIds[typeId] = encaps.typeIds.Count + 1;
         }
         else if (compactId >= 0)
         {
