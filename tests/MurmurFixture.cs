@@ -24,7 +24,7 @@ public sealed class MurmurFixture : IDisposable
         // murmurd starts as root and switches to the mumble-server user, which must write here.
         Process.Start("chmod", $"777 {Folder}")!.WaitForExit();
         var ini = Path.Combine(Folder, "murmur.ini");
-        File.WriteAllText(ini, $"database={Folder}/murmur.sqlite\nice=\"tcp -h {Host} -p {IcePort}\"\nicesecretwrite={Secret}\n"
+        File.WriteAllText(ini, $"database={Folder}/murmur.sqlite\nice=\"tcp -h {Host} -p {IcePort}\"\nicesecretread={Secret}\nicesecretwrite={Secret}\n"
             + $"port={VoicePort}\nhost={Host}\nlogfile={Folder}/murmur.log\npidfile={Folder}/murmur.pid\n");
         process = Process.Start(new ProcessStartInfo("/usr/sbin/murmurd", $"-ini {ini} -fg")
         {
@@ -41,6 +41,21 @@ public sealed class MurmurFixture : IDisposable
                 throw new InvalidOperationException("murmurd did not start: " + (File.Exists($"{Folder}/murmur.log") ? File.ReadAllText($"{Folder}/murmur.log") : "no log"));
             Thread.Sleep(100);
         }
+    }
+
+    /// <summary>A session of the program's core on this server, for setting up and checking what tests do.</summary>
+    public Session Session() => Dorrenia.Session.ConnectAsync(Host, (uint)IcePort, Secret, null).Result;
+
+    /// <summary>The binding's proxy for a virtual server.</summary>
+    public static Murmur.ServerPrx Server(Session session, int id) => Murmur.ServerPrxHelper.uncheckedCast(session.Backend.Server(id, default).Result);
+
+    /// <summary>A new stopped virtual server on a free port with the given configuration.</summary>
+    public static Murmur.ServerPrx NewServer(Session session, params (string Key, string Value)[] config)
+    {
+        var server = Server(session, session.Admin().Create().Result.Id);
+        server.setConf("port", FreePort().ToString());
+        foreach (var (key, value) in config) server.setConf(key, value);
+        return server;
     }
 
     /// <summary>A port nothing listens on now.</summary>
@@ -77,6 +92,11 @@ public sealed class MurmurFixture : IDisposable
         catch (InvalidOperationException) { }
         try { Directory.Delete(Folder, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
     }
+}
+
+public static class SessionExtensions
+{
+    public static IAdministration Admin(this Session session) => (IAdministration)session.Backend;
 }
 
 [CollectionDefinition("murmur")]

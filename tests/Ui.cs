@@ -6,12 +6,30 @@ using Xunit;
 namespace Dorrenia.Tests;
 
 /// <summary>
-/// Runs the program's main window on its own STA thread with a message loop, in a fresh working
-/// directory (where Config keeps its file), and lets a test reach into it on that thread.
+/// Opens the program's main window in a fresh working directory (where Config keeps its file) and
+/// lets a test reach into it on the UI thread. All windows share one UI thread: Mono's Windows Forms
+/// runs async continuations only on the first thread that ran a message loop.
 /// </summary>
 public sealed class Ui : IDisposable
 {
-    private readonly Thread thread;
+    private static readonly Lazy<Control> Thread = new(() =>
+    {
+        Control? marshal = null;
+        var ready = new ManualResetEventSlim();
+        var thread = new System.Threading.Thread(() =>
+        {
+            marshal = new Control();
+            marshal.CreateControl();
+            ready.Set();
+            Application.Run(new ApplicationContext());
+        });
+        thread.SetApartmentState(ApartmentState.STA);
+        thread.IsBackground = true;
+        thread.Start();
+        ready.Wait();
+        return marshal!;
+    });
+
     public readonly Form1 Form;
     public readonly string Folder;
 
@@ -19,29 +37,15 @@ public sealed class Ui : IDisposable
     public Ui(string? folder = null)
     {
         Folder = folder ?? Workspace();
-        Form1? form = null;
         var shown = new ManualResetEventSlim();
-        Exception? failure = null;
-        thread = new Thread(() =>
+        Form = (Form1)Thread.Value.Invoke(new Func<Form1>(() =>
         {
-            try
-            {
-                form = new Form1();
-                form.Shown += (_, _) => shown.Set();
-                Application.Run(form);
-            }
-            catch (Exception e)
-            {
-                failure = e;
-                shown.Set();
-            }
-        });
-        thread.SetApartmentState(ApartmentState.STA);
-        thread.IsBackground = true;
-        thread.Start();
+            var form = new Form1();
+            form.Shown += (_, _) => shown.Set();
+            form.Show();
+            return form;
+        }));
         Assert.True(shown.Wait(TimeSpan.FromSeconds(60)), "The main window did not open.");
-        if (failure is not null) throw new InvalidOperationException("The main window failed to open.", failure);
-        Form = form!;
     }
 
     /// <summary>A new empty working directory; Config forgets what it read from the last one.</summary>
@@ -76,7 +80,7 @@ public sealed class Ui : IDisposable
         while (!Invoke(condition))
         {
             if (DateTime.UtcNow > until) throw new TimeoutException("Timed out waiting for " + what + "; status: " + Status);
-            Thread.Sleep(50);
+            System.Threading.Thread.Sleep(50);
         }
     }
 
@@ -120,14 +124,9 @@ public sealed class Ui : IDisposable
 
     public void Dispose()
     {
-        try
-        {
-            if (thread.IsAlive)
-            {
-                Post(() => Form.Close());
-                thread.Join(TimeSpan.FromSeconds(30));
-            }
-        }
-        catch (InvalidOperationException) { }
+        if (Form.IsDisposed) return;
+        Post(() => Form.Close());
+        var until = DateTime.UtcNow.AddSeconds(30);
+        while (!Form.IsDisposed && DateTime.UtcNow < until) System.Threading.Thread.Sleep(50);
     }
 }
