@@ -17,17 +17,17 @@ public static class Snapshots
     {
         using var stream = new MemoryStream();
         // Disposing the writer before ToArray flushes its buffer. UTF8Encoding(false) writes no
-        // byte-order mark.
-        using (var writer = XmlWriter.Create(stream, new XmlWriterSettings { Encoding = new System.Text.UTF8Encoding(false), Indent = true }))
+        // byte-order mark. Entitized carriage returns survive reading, which would turn them into line feeds.
+        using (var writer = XmlWriter.Create(stream, new XmlWriterSettings { Encoding = new System.Text.UTF8Encoding(false), Indent = true, NewLineHandling = NewLineHandling.Entitize }))
             Serializer.Serialize(writer, snapshot);
         return stream.ToArray();
     }
 
     public static VirtualServerEntity Decode(string xml)
     {
-        // Any DTD is rejected. Whitespace is ignored so the indentation Encode writes never counts
-        // as content between elements.
-        var settings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, IgnoreWhitespace = true };
+        // Any DTD is rejected. Whitespace is kept, so a value of only spaces or line breaks reads
+        // back as written; the indentation Encode writes between elements is skipped all the same.
+        var settings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit };
         try
         {
             // First pass rejects repeated or missing top-level elements before deserializing.
