@@ -97,13 +97,15 @@ public sealed class Ui : IDisposable
         return found!;
     }
 
-    /// <summary>Answers the open message box with the given result and returns its text.</summary>
+    /// <summary>Answers the open message box with the given result and returns its texts: buttons, title and message.</summary>
     public string Answer(DialogResult result)
     {
         var box = Dialog<System.Windows.Forms.Form>();
         return Invoke(() =>
         {
-            var text = string.Join(" ", box.Controls.Cast<Control>().Select(c => c.Text)) + " " + box.Text;
+            // Mono's message box paints its message, kept in a private field, rather than showing it in a control.
+            var message = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(box);
+            var text = string.Join(" ", box.Controls.Cast<Control>().Select(c => c.Text)) + " " + box.Text + " " + message;
             box.DialogResult = result;
             return text;
         });
