@@ -28,7 +28,8 @@ public sealed class ConnectionsTests
             Control<System.Windows.Forms.TextBox>(dialog, "txtConPassword").Text = secret;
             Control<Button>(dialog, "btnSave").PerformClick();
         });
-        ui.WaitFor(() => !dialog.Visible, "the dialog to close");
+        // The menu is rebuilt once the dialog has returned.
+        ui.WaitFor(() => !dialog.Visible && MenuTexts(ui, "Murmur Servers").Contains(name), "the dialog to close");
     }
 
     [Fact]

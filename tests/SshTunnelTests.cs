@@ -150,7 +150,7 @@ public sealed class SshTunnelTests : IClassFixture<SshFixture>
         taken.Bind(new IPEndPoint(IPAddress.Loopback, 0));
         using var ui = Open(Tunnel("tunnel", ((IPEndPoint)taken.LocalEndPoint).Port));
         ui.Menu("Murmur Servers", "tunnel", "Connect");
-        Assert.EndsWith(" SSH", ui.Answer(DialogResult.OK));
+        Assert.Contains(" SSH Address already in use", ui.Answer(DialogResult.OK));
         ui.Idle();
         Assert.Equal("SSH connection failed", ui.Status);
     }
