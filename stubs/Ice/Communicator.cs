@@ -13,13 +13,11 @@ public interface Endpoint
 public class EndpointInfo
 {
     public EndpointInfo? underlying;
-    public int timeout;
 }
 
 public class IPEndpointInfo : EndpointInfo
 {
     public string host = "";
-    public int port;
 }
 
 /// <summary>A tcp endpoint: host, port and timeout in milliseconds (-1 for none given).</summary>
@@ -37,7 +35,7 @@ internal sealed class TcpEndpoint : Endpoint, IEquatable<TcpEndpoint>
         this.timeout = timeout;
     }
 
-    public EndpointInfo getInfo() => new IPEndpointInfo { host = host, port = port, timeout = timeout };
+    public EndpointInfo getInfo() => new IPEndpointInfo { host = host };
 
     public bool Equals(TcpEndpoint? other) => other is not null && host == other.host && port == other.port && timeout == other.timeout;
 
@@ -71,7 +69,7 @@ internal sealed class TcpEndpoint : Endpoint, IEquatable<TcpEndpoint>
     }
 }
 
-public sealed class Communicator : IDisposable
+public sealed class Communicator
 {
     /// <summary>Used to connect, and to wait for the peer's validation, when an endpoint gives no timeout.</summary>
     private const int DefaultTimeout = 60000;
@@ -137,8 +135,6 @@ public sealed class Communicator : IDisposable
             if (task.Status == TaskStatus.RanToCompletion) task.Result.Close(new CommunicatorDestroyedException());
         foreach (var adapter in created) adapter.destroy();
     }
-
-    public void Dispose() => destroy();
 
     internal Connection? CachedConnection(Internal.Reference reference)
     {

@@ -14,10 +14,7 @@ public class ConnectionInfo
 
 public class IPConnectionInfo : ConnectionInfo
 {
-    public string localAddress = "";
-    public int localPort;
     public string remoteAddress = "";
-    public int remotePort;
 }
 
 public sealed class Connection
@@ -42,13 +39,7 @@ public sealed class Connection
         this.client = client;
         this.adapter = adapter;
         stream = client.GetStream();
-        var local = (IPEndPoint)client.Client.LocalEndPoint!;
-        var remote = (IPEndPoint)client.Client.RemoteEndPoint!;
-        info = new IPConnectionInfo
-        {
-            localAddress = local.Address.ToString(), localPort = local.Port,
-            remoteAddress = remote.Address.ToString(), remotePort = remote.Port,
-        };
+        info = new IPConnectionInfo { remoteAddress = ((IPEndPoint)client.Client.RemoteEndPoint!).Address.ToString() };
     }
 
     internal bool IsClosed => closed;
