@@ -2,6 +2,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DorreNia;
 using Xunit;
+using static Dorrenia.Tests.Steps;
 
 namespace Dorrenia.Tests;
 
@@ -13,40 +14,12 @@ public sealed class AdministerTests
 
     public AdministerTests(MurmurFixture murmur) => this.murmur = murmur;
 
-    /// <summary>Opens the window with one saved connection and connects through its menu.</summary>
-    private Ui Connect(string? secret = null, int? port = null, List<Connection.VirtualServer>? cached = null)
-    {
-        var folder = Ui.Workspace();
-        Config.NewConnection(new Connection("local", MurmurFixture.Host, (uint)(port ?? murmur.IcePort), secret ?? murmur.Secret) { VirtualServers = cached });
-        var ui = new Ui(folder);
-        ui.Menu("Murmur Servers", "local", "Connect");
-        ui.WaitFor(() => !Ui.Field<bool>(ui.Form, "busy") && (Meta(ui) is null || Selected(ui) is not null || Rows(ui).Count == 0), "the connection");
-        return ui;
-    }
-
-    private static ServerConnection? Meta(Ui ui) => Ui.Field<ServerConnection?>(ui.Form, "_meta");
-
-    private static IAdminServer? Selected(Ui ui) => Ui.Field<IAdminServer?>(ui.Form, "server");
-
     private static List<ListViewItem> Rows(Ui ui) => Ui.Field<ListView>(ui.Form, "listViewVirtualServers").Items.Cast<ListViewItem>().ToList();
-
-    /// <summary>Selects the row of a server and waits for its tab to load.</summary>
-    private static void Select(Ui ui, int id)
-    {
-        ui.Invoke(() => Rows(ui).First(r => r.Text == id.ToString()).Selected = true);
-        ui.WaitFor(() => !Ui.Field<bool>(ui.Form, "busy") && Selected(ui)?.Id == id, $"server {id} to load");
-    }
-
-    private static void Click(Ui ui, string button)
-    {
-        ui.Invoke(() => ui.Get<Button>(button).PerformClick());
-        ui.Idle();
-    }
 
     [Fact]
     public void ConnectNamesTheServerVersion()
     {
-        using var ui = Connect();
+        using var ui = Connect(murmur);
         Assert.Equal("Connected to 127.0.0.1", ui.Status);
         Assert.Equal("local — Mumble 1.3.4", ui.Invoke(() => ui.Form.Text));
     }
@@ -54,8 +27,8 @@ public sealed class AdministerTests
     [Fact]
     public void EachConnectFailureShowsItsStatus()
     {
-        using (var ui = Connect(secret: "wrong")) Assert.Equal("Incorrect Ice secret", ui.Status);
-        using (var ui = Connect(port: MurmurFixture.FreePort())) Assert.Equal("Connection refused", ui.Status);
+        using (var ui = Connect(murmur, secret: "wrong")) Assert.Equal("Incorrect Ice secret", ui.Status);
+        using (var ui = Connect(murmur, port: MurmurFixture.FreePort())) Assert.Equal("Connection refused", ui.Status);
     }
 
     [Fact]
@@ -67,10 +40,9 @@ public sealed class AdministerTests
         var stopped = MurmurFixture.NewServer(session, ("users", "9"));
         // Slots that don't parse leave the row pending with what the profile cached.
         var unreadable = MurmurFixture.NewServer(session, ("users", "many"));
-        int Id(Murmur.ServerPrx s) => int.Parse(s.ice_getIdentity().name);
         int Port(Murmur.ServerPrx s) => int.Parse(s.getConf("port"));
 
-        using var ui = Connect(cached: [new() { Id = Id(unreadable), Port = 4242, Slots = 3 }]);
+        using var ui = Connect(murmur, cached: [new() { Id = Id(unreadable), Port = 4242, Slots = 3 }]);
         ui.WaitFor(() => !Ui.Field<ProgressBar>(ui.Form, "listRefreshProgress").Visible, "the list refresh");
         (string, string, Color, bool) Row(Murmur.ServerPrx s) => ui.Invoke(() =>
         {
@@ -115,10 +87,9 @@ public sealed class AdministerTests
         state.links = [b];
         server.setChannelState(state);
         server.setConf("defaultchannel", lobby.ToString());
-        var id = int.Parse(server.ice_getIdentity().name);
 
-        using var ui = Connect();
-        Select(ui, id);
+        using var ui = Connect(murmur);
+        Select(ui, server);
         Assert.Equal((server.getConf("port"), "12", "0 online"), ui.Invoke(() =>
             (ui.Get<Label>("lblServerPort").Text, ui.Get<Label>("lblServerSlots").Text, ui.Get<Label>("lblServerOnline").Text)));
         TreeNode Node(string name) => ui.Invoke(() => ui.Get<TreeView>("treeChannelViewer").Nodes[0].Nodes.Cast<TreeNode>()
@@ -142,8 +113,8 @@ public sealed class AdministerTests
         using var session = murmur.Session();
         var server = MurmurFixture.NewServer(session);
         server.start();
-        using var ui = Connect();
-        Select(ui, int.Parse(server.ice_getIdentity().name));
+        using var ui = Connect(murmur);
+        Select(ui, server);
         Click(ui, "btnStopServer");
         Assert.False(server.isRunning());
         Assert.Equal(("OFFLINE", true), ui.Invoke(() => (ui.Get<Label>("lblServerOnline").Text, ui.Get<Button>("btnStartServer").Enabled)));
@@ -158,8 +129,8 @@ public sealed class AdministerTests
         using var session = murmur.Session();
         var server = MurmurFixture.NewServer(session);
         server.start();
-        using var ui = Connect();
-        Select(ui, int.Parse(server.ice_getIdentity().name));
+        using var ui = Connect(murmur);
+        Select(ui, server);
         ui.Invoke(() => ui.Get<System.Windows.Forms.TextBox>("txtSendMessage").Text = "Hello all");
         Click(ui, "btnSendMessage");
         Assert.Equal("Connected to 127.0.0.1", ui.Status);
@@ -174,7 +145,7 @@ public sealed class AdministerTests
     {
         using var session = murmur.Session();
         var server = MurmurFixture.NewServer(session);
-        var id = int.Parse(server.ice_getIdentity().name);
+        var id = Id(server);
         var connection = new ServerConnection(new Connection("local", MurmurFixture.Host, (uint)murmur.IcePort, murmur.Secret));
         connection.Connect().Wait();
         using (connection)

@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using DorreNia;
 using Xunit;
+using static Dorrenia.Tests.Steps;
 
 namespace Dorrenia.Tests;
 
@@ -11,36 +12,6 @@ public sealed class ServerSettingsTests
     private readonly MurmurFixture murmur;
 
     public ServerSettingsTests(MurmurFixture murmur) => this.murmur = murmur;
-
-    internal static int Id(Murmur.ServerPrx s) => int.Parse(s.ice_getIdentity().name);
-
-    /// <summary>Connects through the menu with one saved connection, as AdministerTests does.</summary>
-    internal static Ui Connect(MurmurFixture murmur)
-    {
-        var folder = Ui.Workspace();
-        Config.NewConnection(new Connection("local", MurmurFixture.Host, (uint)murmur.IcePort, murmur.Secret));
-        var ui = new Ui(folder);
-        ui.Menu("Murmur Servers", "local", "Connect");
-        ui.WaitFor(() => !Ui.Field<bool>(ui.Form, "busy") && Ui.Field<IAdminServer?>(ui.Form, "server") is not null, "the connection");
-        return ui;
-    }
-
-    /// <summary>Selects a server's row and then one of its tabs, and waits for them to load.</summary>
-    internal static void Select(Ui ui, Murmur.ServerPrx server, int tab = 0)
-    {
-        ui.Invoke(() => ui.Get<ListView>("listViewVirtualServers").Items.Cast<ListViewItem>().First(r => r.Text == Id(server).ToString()).Selected = true);
-        ui.WaitFor(() => !Ui.Field<bool>(ui.Form, "busy") && Ui.Field<IAdminServer?>(ui.Form, "server")?.Id == Id(server), "the server to load");
-        ui.Invoke(() => ui.Get<TabControl>("tabVirtualServer").SelectedIndex = tab);
-        ui.Idle();
-    }
-
-    internal static void Click(Ui ui, string button)
-    {
-        ui.Invoke(() => ui.Get<Button>(button).PerformClick());
-        ui.Idle();
-    }
-
-    internal static void Type(Ui ui, string box, string text) => ui.Invoke(() => ui.Get<System.Windows.Forms.TextBox>(box).Text = text);
 
     private static string Text(Ui ui, string box) => ui.Invoke(() => ui.Get<Control>(box).Text);
 

@@ -132,3 +132,41 @@ public sealed class Ui : IDisposable
         while (!Form.IsDisposed && DateTime.UtcNow < until) System.Threading.Thread.Sleep(50);
     }
 }
+
+/// <summary>Steps through the main window that the tests share.</summary>
+internal static class Steps
+{
+    internal static int Id(Murmur.ServerPrx s) => int.Parse(s.ice_getIdentity().name);
+
+    /// <summary>
+    /// Opens the window with one saved connection to the fixture and connects through its menu;
+    /// waits for the first server to load, or for the failure.
+    /// </summary>
+    internal static Ui Connect(MurmurFixture murmur, string? secret = null, int? port = null, List<Connection.VirtualServer>? cached = null)
+    {
+        var folder = Ui.Workspace();
+        Config.NewConnection(new Connection("local", MurmurFixture.Host, (uint)(port ?? murmur.IcePort), secret ?? murmur.Secret) { VirtualServers = cached });
+        var ui = new Ui(folder);
+        ui.Menu("Murmur Servers", "local", "Connect");
+        ui.WaitFor(() => !Ui.Field<bool>(ui.Form, "busy") && (Ui.Field<object?>(ui.Form, "_meta") is null
+            || Ui.Field<IAdminServer?>(ui.Form, "server") is not null), "the connection");
+        return ui;
+    }
+
+    /// <summary>Selects a server's row and then one of its tabs, and waits for them to load.</summary>
+    internal static void Select(Ui ui, Murmur.ServerPrx server, int tab = 0)
+    {
+        ui.Invoke(() => ui.Get<ListView>("listViewVirtualServers").Items.Cast<ListViewItem>().First(r => r.Text == Id(server).ToString()).Selected = true);
+        ui.WaitFor(() => !Ui.Field<bool>(ui.Form, "busy") && Ui.Field<IAdminServer?>(ui.Form, "server")?.Id == Id(server), "the server to load");
+        ui.Invoke(() => ui.Get<TabControl>("tabVirtualServer").SelectedIndex = tab);
+        ui.Idle();
+    }
+
+    internal static void Click(Ui ui, string button)
+    {
+        ui.Invoke(() => ui.Get<Button>(button).PerformClick());
+        ui.Idle();
+    }
+
+    internal static void Type(Ui ui, string box, string text) => ui.Invoke(() => ui.Get<System.Windows.Forms.TextBox>(box).Text = text);
+}
