@@ -17,6 +17,7 @@ namespace DorreNia
         public Dorrenia.Session Session;
         public Connection Connection;
         private SSHTunnel _ssh;
+        private Dictionary<string, string> _defaults;
 
         public ServerConnection(Connection c)
         {
@@ -94,7 +95,7 @@ namespace DorreNia
         /// </summary>
         public async Task<Dictionary<string, string>> Configuration(Dorrenia.IAdminServer server, CancellationToken ct = default)
         {
-            var defaults = Admin.Defaults(ct);
+            var defaults = Defaults(ct);
             var own = server.Configuration(ct);
             await Task.WhenAll(defaults, own);
             var config = new Dictionary<string, string>(await defaults);
@@ -108,8 +109,14 @@ namespace DorreNia
         public async Task<int> NextPort()
         {
             var servers = await Admin.List();
-            var defaults = await Admin.Defaults(CancellationToken.None);
+            var defaults = await Defaults(CancellationToken.None);
             return int.Parse(defaults["port"]) + servers.Select(s => s.Id).DefaultIfEmpty(0).Max();
+        }
+
+        /// <summary>The host's defaults, which don't change while connected, are read once.</summary>
+        private async Task<Dictionary<string, string>> Defaults(CancellationToken ct)
+        {
+            return _defaults ??= await Admin.Defaults(ct);
         }
 
         #region IDisposable Members
