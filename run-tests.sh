@@ -8,6 +8,7 @@ command -v mono >/dev/null || need+=(mono-complete)
 command -v xvfb-run >/dev/null || need+=(xvfb xauth)
 [ -x /usr/sbin/murmurd ] || need+=(mumble-server)
 [ -x /usr/sbin/sshd ] || need+=(openssh-server)
+command -v xdg-open >/dev/null || need+=(xdg-utils)
 if [ ${#need[@]} -gt 0 ]; then
   apt-get update -q && DEBIAN_FRONTEND=noninteractive apt-get install -y -q "${need[@]}" || exit 1
 fi

@@ -9,7 +9,11 @@ namespace DorreNia
     {
         public static void OpenURL(string url)
         {
-            Process.Start(url);
+            // Mono's shell execute cannot open a URL on Unix, so xdg-open is asked there.
+            if (Type.GetType("Mono.Runtime") != null && Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start("xdg-open", url);
+            else
+                Process.Start(url);
         }
 
         /// <summary>
