@@ -22,7 +22,7 @@ namespace DorreNia
 
         public bool promptYesNo(string str)
         {
-            return true;
+            return MessageBox.Show(str, "SSH", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes;
         }
 
         public string getPassphrase()
