@@ -18,6 +18,9 @@ public sealed class SshFixture : IDisposable
     public readonly int Port = MurmurFixture.FreePort();
     public readonly string Folder = Path.Combine(Path.GetTempPath(), "sshd-" + Guid.NewGuid().ToString("N"));
     public string KeyFile => Path.Combine(Folder, "id_ed25519");
+    /// <summary>The host key's fingerprint as OpenSSH prints it: SHA256 of the key blob in unpadded base64.</summary>
+    public string HostKeyFingerprint => "SHA256:" + Convert.ToBase64String(System.Security.Cryptography.SHA256.Create()
+        .ComputeHash(Convert.FromBase64String(File.ReadAllText(Path.Combine(Folder, "host_key.pub")).Split(' ')[1]))).TrimEnd('=');
     private readonly Process process;
 
     public SshFixture()
@@ -92,10 +95,12 @@ public sealed class SshTunnelTests : IClassFixture<SshFixture>
         return new Ui(folder);
     }
 
-    /// <summary>Connects through the menu and waits until connected (the first row selected) or failed.</summary>
-    private static void Connect(Ui ui, string name)
+    /// <summary>Connects through the menu, answers the host key prompt after checking its fingerprint, and waits until
+    /// connected (the first row selected) or failed.</summary>
+    private void Connect(Ui ui, string name, DialogResult hostKey = DialogResult.Yes)
     {
         ui.Menu("Murmur Servers", name, "Connect");
+        Assert.Contains(sshd.HostKeyFingerprint, ui.Answer(hostKey));
         ui.WaitFor(() => !Ui.Field<bool>(ui.Form, "busy") && (Ui.Field<ServerConnection?>(ui.Form, "_meta") is null || Ui.Field<IAdminServer?>(ui.Form, "server") is not null), "the connection");
     }
 
@@ -118,6 +123,14 @@ public sealed class SshTunnelTests : IClassFixture<SshFixture>
     {
         using var ui = Open(Tunnel("tunnel", MurmurFixture.FreePort(), password: "wrong"));
         Connect(ui, "tunnel");
+        Assert.Equal("SSH connection failed", ui.Status);
+    }
+
+    [Fact]
+    public void ARefusedHostKeyFailsTheSshConnection()
+    {
+        using var ui = Open(Tunnel("tunnel", MurmurFixture.FreePort()));
+        Connect(ui, "tunnel", DialogResult.No);
         Assert.Equal("SSH connection failed", ui.Status);
     }
 
@@ -150,6 +163,7 @@ public sealed class SshTunnelTests : IClassFixture<SshFixture>
         taken.Bind(new IPEndPoint(IPAddress.Loopback, 0));
         using var ui = Open(Tunnel("tunnel", ((IPEndPoint)taken.LocalEndPoint).Port));
         ui.Menu("Murmur Servers", "tunnel", "Connect");
+        ui.Answer(DialogResult.Yes);
         Assert.Contains(" SSH Address already in use", ui.Answer(DialogResult.OK));
         ui.Idle();
         Assert.Equal("SSH connection failed", ui.Status);

@@ -36,6 +36,10 @@ namespace DorreNia
 
 
             _client = new SshClient(con);
+            // The host key is trusted only when the user accepts its fingerprint.
+            _client.HostKeyReceived += (sender, e) => e.CanTrust = MessageBox.Show(
+                String.Format("Host key of {0}:{1} ({2}):\nSHA256:{3}\n\nDo you trust this host?", host, port, e.HostKeyName, e.FingerPrintSHA256),
+                "SSH", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes;
             _client.Connect();
        }
 
