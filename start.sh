@@ -3,7 +3,7 @@
 # The program keeps its saved connections and log in the current directory.
 set -euo pipefail
 root=$(cd "$(dirname "$0")" && pwd)
-exe="$root/001_DorreNia/bin/Debug/DorreniaMur.exe"
-[ -f "$exe" ] || dotnet build "$root/001_DorreNia/DorreNia.csproj" -nologo -v q
+exe="$root/DorreniaMur/bin/Debug/DorreniaMur.exe"
+[ -f "$exe" ] || dotnet build "$root/DorreniaMur/DorreNia.csproj" -nologo -v q
 export MONO_IOMAP=all
 if [ -z "${DISPLAY:-}" ]; then exec xvfb-run -a mono "$exe" "$@"; else exec mono "$exe" "$@"; fi

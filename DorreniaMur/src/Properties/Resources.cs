@@ -5,7 +5,7 @@ using System.Reflection;
 namespace DorreNia.Properties
 {
     /// <summary>
-    /// The images in 001_DorreNia/Resources, embedded under their file names (see the project
+    /// The images in DorreniaMur/Resources, embedded under their file names (see the project
     /// file). Each read returns a new object, which the caller owns.
     /// </summary>
     internal static class Resources
