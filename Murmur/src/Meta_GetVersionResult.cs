@@ -24,11 +24,11 @@ public struct Meta_GetVersionResult : System.IEquatable<Meta_GetVersionResult>
     {
         readonly get
         {
-            return mu;
+            return _major;
         }
         set
         {
-            mu = value;
+            _major = value;
         }
     }
 
@@ -36,11 +36,11 @@ public struct Meta_GetVersionResult : System.IEquatable<Meta_GetVersionResult>
     {
         readonly get
         {
-            return mv;
+            return _minor;
         }
         set
         {
-            mv = value;
+            _minor = value;
         }
     }
 
@@ -48,11 +48,11 @@ public struct Meta_GetVersionResult : System.IEquatable<Meta_GetVersionResult>
     {
         readonly get
         {
-            return mw;
+            return _patch;
         }
         set
         {
-            mw = value;
+            _patch = value;
         }
     }
 
@@ -60,11 +60,11 @@ public struct Meta_GetVersionResult : System.IEquatable<Meta_GetVersionResult>
     {
         readonly get
         {
-            return mx;
+            return _text;
         }
         set
         {
-            mx = value;
+            _text = value;
         }
     }
 
@@ -113,10 +113,10 @@ public struct Meta_GetVersionResult : System.IEquatable<Meta_GetVersionResult>
         // An int hashes to itself and a null string hashes to 0. For major 1 and minor 2, the
         // first step gives 1 * -1521134295 + 2 = -1521134293. Later steps wrap on overflow in
         // unchecked arithmetic.
-        return ((System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(mu) * -1521134295
-            + System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(mv)) * -1521134295
-            + System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(mw)) * -1521134295
-            + System.Collections.Generic.EqualityComparer<string>.Default.GetHashCode(mx);
+        return ((System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(_major) * -1521134295
+            + System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(_minor)) * -1521134295
+            + System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(_patch)) * -1521134295
+            + System.Collections.Generic.EqualityComparer<string>.Default.GetHashCode(_text);
     }
 
     /// <summary>Determines whether the specified object is equal to this instance.</summary>
@@ -129,10 +129,10 @@ public struct Meta_GetVersionResult : System.IEquatable<Meta_GetVersionResult>
         // All four fields compare by value. The text uses ordinal string equality, and two null
         // texts are equal.
         return
-            System.Collections.Generic.EqualityComparer<int>.Default.Equals(mu, other.mu) &&
-            System.Collections.Generic.EqualityComparer<int>.Default.Equals(mv, other.mv) &&
-            System.Collections.Generic.EqualityComparer<int>.Default.Equals(mw, other.mw) &&
-            System.Collections.Generic.EqualityComparer<string>.Default.Equals(mx, other.mx);
+            System.Collections.Generic.EqualityComparer<int>.Default.Equals(_major, other._major) &&
+            System.Collections.Generic.EqualityComparer<int>.Default.Equals(_minor, other._minor) &&
+            System.Collections.Generic.EqualityComparer<int>.Default.Equals(_patch, other._patch) &&
+            System.Collections.Generic.EqualityComparer<string>.Default.Equals(_text, other._text);
     }
 
     /// <summary>
@@ -147,9 +147,9 @@ public struct Meta_GetVersionResult : System.IEquatable<Meta_GetVersionResult>
     }
 
 
-    private int mu;
-    private int mv;
-    private int mw;
-    private string mx;
+    private int _major;
+    private int _minor;
+    private int _patch;
+    private string _text;
 
 }

@@ -27,11 +27,11 @@ public struct ServerAuthenticator_AuthenticateResult : System.IEquatable<ServerA
     {
         readonly get
         {
-            return mm;
+            return _returnValue;
         }
         set
         {
-            mm = value;
+            _returnValue = value;
         }
     }
 
@@ -42,11 +42,11 @@ public struct ServerAuthenticator_AuthenticateResult : System.IEquatable<ServerA
     {
         readonly get
         {
-            return mn;
+            return _newname;
         }
         set
         {
-            mn = value;
+            _newname = value;
         }
     }
 
@@ -58,11 +58,11 @@ public struct ServerAuthenticator_AuthenticateResult : System.IEquatable<ServerA
     {
         readonly get
         {
-            return mo;
+            return _groups;
         }
         set
         {
-            mo = value;
+            _groups = value;
         }
     }
 
@@ -107,9 +107,9 @@ public struct ServerAuthenticator_AuthenticateResult : System.IEquatable<ServerA
     {
         // Combined by multiply-and-add in unchecked arithmetic; the array contributes its
         // reference hash.
-        return (System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(mm) * -1521134295
-            + System.Collections.Generic.EqualityComparer<string>.Default.GetHashCode(mn)) * -1521134295
-            + System.Collections.Generic.EqualityComparer<string[]>.Default.GetHashCode(mo);
+        return (System.Collections.Generic.EqualityComparer<int>.Default.GetHashCode(_returnValue) * -1521134295
+            + System.Collections.Generic.EqualityComparer<string>.Default.GetHashCode(_newname)) * -1521134295
+            + System.Collections.Generic.EqualityComparer<string[]>.Default.GetHashCode(_groups);
     }
 
     /// <summary>Determines whether the specified object is equal to this instance.</summary>
@@ -121,9 +121,9 @@ public struct ServerAuthenticator_AuthenticateResult : System.IEquatable<ServerA
     {
         // The groups arrays compare by reference.
         return
-            System.Collections.Generic.EqualityComparer<int>.Default.Equals(mm, other.mm) &&
-            System.Collections.Generic.EqualityComparer<string>.Default.Equals(mn, other.mn) &&
-            System.Collections.Generic.EqualityComparer<string[]>.Default.Equals(mo, other.mo);
+            System.Collections.Generic.EqualityComparer<int>.Default.Equals(_returnValue, other._returnValue) &&
+            System.Collections.Generic.EqualityComparer<string>.Default.Equals(_newname, other._newname) &&
+            System.Collections.Generic.EqualityComparer<string[]>.Default.Equals(_groups, other._groups);
     }
 
     /// <summary>
@@ -137,8 +137,8 @@ public struct ServerAuthenticator_AuthenticateResult : System.IEquatable<ServerA
     }
 
 
-    private int mm;
-    private string mn;
-    private string[] mo;
+    private int _returnValue;
+    private string _newname;
+    private string[] _groups;
 
 }

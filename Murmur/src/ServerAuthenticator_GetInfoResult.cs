@@ -26,11 +26,11 @@ public struct ServerAuthenticator_GetInfoResult : System.IEquatable<ServerAuthen
     {
         readonly get
         {
-            return mp;
+            return _returnValue;
         }
         set
         {
-            mp = value;
+            _returnValue = value;
         }
     }
 
@@ -42,11 +42,11 @@ public struct ServerAuthenticator_GetInfoResult : System.IEquatable<ServerAuthen
     {
         readonly get
         {
-            return mq;
+            return _info;
         }
         set
         {
-            mq = value;
+            _info = value;
         }
     }
 
@@ -93,8 +93,8 @@ public struct ServerAuthenticator_GetInfoResult : System.IEquatable<ServerAuthen
         // The hashes are combined by multiply-and-add in unchecked arithmetic, so overflow wraps
         // silently. A true flag hashes to 1, giving -1521134295 plus the dictionary's hash. The
         // dictionary hash is reference-based.
-        return System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(mp) * -1521134295
-            + System.Collections.Generic.EqualityComparer<System.Collections.Generic.Dictionary<Murmur.UserInfo, string>>.Default.GetHashCode(mq);
+        return System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(_returnValue) * -1521134295
+            + System.Collections.Generic.EqualityComparer<System.Collections.Generic.Dictionary<Murmur.UserInfo, string>>.Default.GetHashCode(_info);
     }
 
     /// <summary>Determines whether the specified object is equal to this instance.</summary>
@@ -107,8 +107,8 @@ public struct ServerAuthenticator_GetInfoResult : System.IEquatable<ServerAuthen
         // Dictionary does not override Equals, so two results holding separate dictionaries with
         // identical entries compare unequal.
         return
-            System.Collections.Generic.EqualityComparer<bool>.Default.Equals(mp, other.mp) &&
-            System.Collections.Generic.EqualityComparer<System.Collections.Generic.Dictionary<Murmur.UserInfo, string>>.Default.Equals(mq, other.mq);
+            System.Collections.Generic.EqualityComparer<bool>.Default.Equals(_returnValue, other._returnValue) &&
+            System.Collections.Generic.EqualityComparer<System.Collections.Generic.Dictionary<Murmur.UserInfo, string>>.Default.Equals(_info, other._info);
     }
 
     /// <summary>
@@ -122,7 +122,7 @@ public struct ServerAuthenticator_GetInfoResult : System.IEquatable<ServerAuthen
     }
 
 
-    private bool mp;
-    private System.Collections.Generic.Dictionary<Murmur.UserInfo, string> mq;
+    private bool _returnValue;
+    private System.Collections.Generic.Dictionary<Murmur.UserInfo, string> _info;
 
 }

@@ -26,11 +26,11 @@ public struct Server_GetACLResult : System.IEquatable<Server_GetACLResult>
     {
         readonly get
         {
-            return mr;
+            return _acls;
         }
         set
         {
-            mr = value;
+            _acls = value;
         }
     }
 
@@ -42,11 +42,11 @@ public struct Server_GetACLResult : System.IEquatable<Server_GetACLResult>
     {
         readonly get
         {
-            return ms;
+            return _groups;
         }
         set
         {
-            ms = value;
+            _groups = value;
         }
     }
 
@@ -57,11 +57,11 @@ public struct Server_GetACLResult : System.IEquatable<Server_GetACLResult>
     {
         readonly get
         {
-            return mt;
+            return _inherit;
         }
         set
         {
-            mt = value;
+            _inherit = value;
         }
     }
 
@@ -110,9 +110,9 @@ public struct Server_GetACLResult : System.IEquatable<Server_GetACLResult>
         // Each earlier partial hash is multiplied by -1521134295 before the next field is added,
         // so field order changes the result. The arrays contribute reference hashes, and overflow
         // wraps in unchecked arithmetic.
-        return (System.Collections.Generic.EqualityComparer<Murmur.ACL[]>.Default.GetHashCode(mr) * -1521134295
-            + System.Collections.Generic.EqualityComparer<Murmur.Group[]>.Default.GetHashCode(ms)) * -1521134295
-            + System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(mt);
+        return (System.Collections.Generic.EqualityComparer<Murmur.ACL[]>.Default.GetHashCode(_acls) * -1521134295
+            + System.Collections.Generic.EqualityComparer<Murmur.Group[]>.Default.GetHashCode(_groups)) * -1521134295
+            + System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(_inherit);
     }
 
     /// <summary>Determines whether the specified object is equal to this instance.</summary>
@@ -125,9 +125,9 @@ public struct Server_GetACLResult : System.IEquatable<Server_GetACLResult>
         // Arrays compare by reference, so two results with element-for-element equal but distinct
         // arrays are unequal.
         return
-            System.Collections.Generic.EqualityComparer<Murmur.ACL[]>.Default.Equals(mr, other.mr) &&
-            System.Collections.Generic.EqualityComparer<Murmur.Group[]>.Default.Equals(ms, other.ms) &&
-            System.Collections.Generic.EqualityComparer<bool>.Default.Equals(mt, other.mt);
+            System.Collections.Generic.EqualityComparer<Murmur.ACL[]>.Default.Equals(_acls, other._acls) &&
+            System.Collections.Generic.EqualityComparer<Murmur.Group[]>.Default.Equals(_groups, other._groups) &&
+            System.Collections.Generic.EqualityComparer<bool>.Default.Equals(_inherit, other._inherit);
     }
 
     /// <summary>
@@ -141,8 +141,8 @@ public struct Server_GetACLResult : System.IEquatable<Server_GetACLResult>
     }
 
 
-    private Murmur.ACL[] mr;
-    private Murmur.Group[] ms;
-    private bool mt;
+    private Murmur.ACL[] _acls;
+    private Murmur.Group[] _groups;
+    private bool _inherit;
 
 }
