@@ -37,22 +37,22 @@ namespace Murmur
         public override int GetHashCode()
         {
             int h_ = 0;
-            h_ = 5 * h_ + (int)id.GetHashCode();
+            h_ = 5 * h_ + id.GetHashCode();
             if(name != null)
             {
-                h_ = 5 * h_ + (int)name.GetHashCode();
+                h_ = 5 * h_ + name.GetHashCode();
             }
-            h_ = 5 * h_ + (int)parent.GetHashCode();
+            h_ = 5 * h_ + parent.GetHashCode();
             if(links != null)
             {
-                h_ = 5 * h_ + (int)System.Collections.StructuralComparisons.StructuralEqualityComparer.GetHashCode(links);
+                h_ = 5 * h_ + System.Collections.StructuralComparisons.StructuralEqualityComparer.GetHashCode(links);
             }
             if(description != null)
             {
-                h_ = 5 * h_ + (int)description.GetHashCode();
+                h_ = 5 * h_ + description.GetHashCode();
             }
-            h_ = 5 * h_ + (int)temporary.GetHashCode();
-            h_ = 5 * h_ + (int)position.GetHashCode();
+            h_ = 5 * h_ + temporary.GetHashCode();
+            h_ = 5 * h_ + position.GetHashCode();
             return h_;
         }
 

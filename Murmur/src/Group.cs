@@ -39,22 +39,22 @@ namespace Murmur
             int h_ = 0;
             if(name != null)
             {
-                h_ = 5 * h_ + (int)name.GetHashCode();
+                h_ = 5 * h_ + name.GetHashCode();
             }
-            h_ = 5 * h_ + (int)inherited.GetHashCode();
-            h_ = 5 * h_ + (int)inherit.GetHashCode();
-            h_ = 5 * h_ + (int)inheritable.GetHashCode();
+            h_ = 5 * h_ + inherited.GetHashCode();
+            h_ = 5 * h_ + inherit.GetHashCode();
+            h_ = 5 * h_ + inheritable.GetHashCode();
             if(add != null)
             {
-                h_ = 5 * h_ + (int)System.Collections.StructuralComparisons.StructuralEqualityComparer.GetHashCode(add);
+                h_ = 5 * h_ + System.Collections.StructuralComparisons.StructuralEqualityComparer.GetHashCode(add);
             }
             if(remove != null)
             {
-                h_ = 5 * h_ + (int)System.Collections.StructuralComparisons.StructuralEqualityComparer.GetHashCode(remove);
+                h_ = 5 * h_ + System.Collections.StructuralComparisons.StructuralEqualityComparer.GetHashCode(remove);
             }
             if(members != null)
             {
-                h_ = 5 * h_ + (int)System.Collections.StructuralComparisons.StructuralEqualityComparer.GetHashCode(members);
+                h_ = 5 * h_ + System.Collections.StructuralComparisons.StructuralEqualityComparer.GetHashCode(members);
             }
             return h_;
         }

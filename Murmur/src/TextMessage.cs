@@ -36,19 +36,19 @@ namespace Murmur
             int h_ = 0;
             if(sessions != null)
             {
-                h_ = 5 * h_ + (int)System.Collections.StructuralComparisons.StructuralEqualityComparer.GetHashCode(sessions);
+                h_ = 5 * h_ + System.Collections.StructuralComparisons.StructuralEqualityComparer.GetHashCode(sessions);
             }
             if(channels != null)
             {
-                h_ = 5 * h_ + (int)System.Collections.StructuralComparisons.StructuralEqualityComparer.GetHashCode(channels);
+                h_ = 5 * h_ + System.Collections.StructuralComparisons.StructuralEqualityComparer.GetHashCode(channels);
             }
             if(trees != null)
             {
-                h_ = 5 * h_ + (int)System.Collections.StructuralComparisons.StructuralEqualityComparer.GetHashCode(trees);
+                h_ = 5 * h_ + System.Collections.StructuralComparisons.StructuralEqualityComparer.GetHashCode(trees);
             }
             if(text != null)
             {
-                h_ = 5 * h_ + (int)text.GetHashCode();
+                h_ = 5 * h_ + text.GetHashCode();
             }
             return h_;
         }

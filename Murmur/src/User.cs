@@ -56,56 +56,56 @@ namespace Murmur
         public override int GetHashCode()
         {
             int h_ = 0;
-            h_ = 5 * h_ + (int)session.GetHashCode();
-            h_ = 5 * h_ + (int)userid.GetHashCode();
-            h_ = 5 * h_ + (int)mute.GetHashCode();
-            h_ = 5 * h_ + (int)deaf.GetHashCode();
-            h_ = 5 * h_ + (int)suppress.GetHashCode();
-            h_ = 5 * h_ + (int)prioritySpeaker.GetHashCode();
-            h_ = 5 * h_ + (int)selfMute.GetHashCode();
-            h_ = 5 * h_ + (int)selfDeaf.GetHashCode();
-            h_ = 5 * h_ + (int)recording.GetHashCode();
-            h_ = 5 * h_ + (int)channel.GetHashCode();
+            h_ = 5 * h_ + session.GetHashCode();
+            h_ = 5 * h_ + userid.GetHashCode();
+            h_ = 5 * h_ + mute.GetHashCode();
+            h_ = 5 * h_ + deaf.GetHashCode();
+            h_ = 5 * h_ + suppress.GetHashCode();
+            h_ = 5 * h_ + prioritySpeaker.GetHashCode();
+            h_ = 5 * h_ + selfMute.GetHashCode();
+            h_ = 5 * h_ + selfDeaf.GetHashCode();
+            h_ = 5 * h_ + recording.GetHashCode();
+            h_ = 5 * h_ + channel.GetHashCode();
             if(name != null)
             {
-                h_ = 5 * h_ + (int)name.GetHashCode();
+                h_ = 5 * h_ + name.GetHashCode();
             }
-            h_ = 5 * h_ + (int)onlinesecs.GetHashCode();
-            h_ = 5 * h_ + (int)bytespersec.GetHashCode();
-            h_ = 5 * h_ + (int)version.GetHashCode();
-            h_ = 5 * h_ + (int)version2.GetHashCode();
+            h_ = 5 * h_ + onlinesecs.GetHashCode();
+            h_ = 5 * h_ + bytespersec.GetHashCode();
+            h_ = 5 * h_ + version.GetHashCode();
+            h_ = 5 * h_ + version2.GetHashCode();
             if(release != null)
             {
-                h_ = 5 * h_ + (int)release.GetHashCode();
+                h_ = 5 * h_ + release.GetHashCode();
             }
             if(os != null)
             {
-                h_ = 5 * h_ + (int)os.GetHashCode();
+                h_ = 5 * h_ + os.GetHashCode();
             }
             if(osversion != null)
             {
-                h_ = 5 * h_ + (int)osversion.GetHashCode();
+                h_ = 5 * h_ + osversion.GetHashCode();
             }
             if(identity != null)
             {
-                h_ = 5 * h_ + (int)identity.GetHashCode();
+                h_ = 5 * h_ + identity.GetHashCode();
             }
             if(context != null)
             {
-                h_ = 5 * h_ + (int)context.GetHashCode();
+                h_ = 5 * h_ + context.GetHashCode();
             }
             if(comment != null)
             {
-                h_ = 5 * h_ + (int)comment.GetHashCode();
+                h_ = 5 * h_ + comment.GetHashCode();
             }
             if(address != null)
             {
-                h_ = 5 * h_ + (int)System.Collections.StructuralComparisons.StructuralEqualityComparer.GetHashCode(address);
+                h_ = 5 * h_ + System.Collections.StructuralComparisons.StructuralEqualityComparer.GetHashCode(address);
             }
-            h_ = 5 * h_ + (int)tcponly.GetHashCode();
-            h_ = 5 * h_ + (int)idlesecs.GetHashCode();
-            h_ = 5 * h_ + (int)udpPing.GetHashCode();
-            h_ = 5 * h_ + (int)tcpPing.GetHashCode();
+            h_ = 5 * h_ + tcponly.GetHashCode();
+            h_ = 5 * h_ + idlesecs.GetHashCode();
+            h_ = 5 * h_ + udpPing.GetHashCode();
+            h_ = 5 * h_ + tcpPing.GetHashCode();
             return h_;
         }
 
