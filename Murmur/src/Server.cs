@@ -19,7 +19,7 @@ namespace Murmur
         /// 
         /// </summary>
         /// <param name="current">The Current object for the invocation.</param>
-        /// <exception cref="ServerBootFailedException">Thrown if the server failed to start</exception>
+        /// <exception cref="ServerFailureException">Thrown if the server failed to start</exception>
         global::System.Threading.Tasks.Task startAsync(Ice.Current current);
 
         /// <summary>
@@ -630,7 +630,7 @@ namespace Murmur
             // implementation.
             request.current.checkNonIdempotent();
             request.inputStream.skipEmptyEncapsulation();
-            // A failed boot surfaces as ServerBootFailedException from the implementation. It is
+            // A failed boot surfaces as ServerFailureException from the implementation. It is
             // not caught here, so it reaches the client as a user exception.
             await obj.startAsync(request.current).ConfigureAwait(false);
             // A void operation still sends a reply. It carries an empty encapsulation, which the
