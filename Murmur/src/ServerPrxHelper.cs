@@ -3090,13 +3090,12 @@ namespace Murmur
                     // Object initializer members are evaluated in the order they are written. The
                     // reply is therefore read as acls, then groups, then inherit, which matches
                     // the order the server sends them.
-                    Murmur.Server_GetACLResult _ret = new Murmur.Server_GetACLResult
+                    return new Murmur.Server_GetACLResult
                     {
                         acls = ACLListHelper.read(istr),
                         groups = GroupListHelper.read(istr),
                         inherit = istr.readBool()
                     };
-                    return _ret;
                 });
         }
 
