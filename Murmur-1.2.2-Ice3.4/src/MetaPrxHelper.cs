@@ -1131,7 +1131,7 @@ namespace Murmur {
 
         /// <summary>
         /// Contacts the remote server to verify that the object implements
-        /// this type. Raises a <c>NotExistException</c> if the remote object
+        /// this type. Raises an <c>Ice.ObjectNotExistException</c> if the remote object
         /// does not exist.
         /// </summary>
         /// <param name="b">The proxy to check.</param>
@@ -1156,7 +1156,7 @@ namespace Murmur {
 
         /// <summary>
         /// Contacts the remote server to verify that the object implements
-        /// this type. Raises a <c>NotExistException</c> if the remote object
+        /// this type. Raises an <c>Ice.ObjectNotExistException</c> if the remote object
         /// does not exist.
         /// </summary>
         /// <param name="b">The proxy to check.</param>
@@ -1178,7 +1178,7 @@ namespace Murmur {
 
         /// <summary>
         /// Contacts the remote server to verify that a facet of the object
-        /// implements this type. Raises a <c>NotExistException</c> if the
+        /// implements this type. Raises an <c>Ice.ObjectNotExistException</c> if the
         /// remote object does not exist.
         /// </summary>
         /// <param name="b">The proxy to check.</param>
@@ -1203,7 +1203,7 @@ namespace Murmur {
 
         /// <summary>
         /// Contacts the remote server to verify that a facet of the object
-        /// implements this type. Raises a <c>NotExistException</c> if the
+        /// implements this type. Raises an <c>Ice.ObjectNotExistException</c> if the
         /// remote object does not exist.
         /// </summary>
         /// <param name="b">The proxy to check.</param>

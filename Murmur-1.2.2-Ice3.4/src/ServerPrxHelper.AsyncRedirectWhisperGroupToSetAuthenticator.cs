@@ -989,9 +989,9 @@ namespace Murmur
                     // A null element is written as a default-constructed ACL rather than failing
                     // the call. The written count therefore always equals acls.Length, e.g. three
                     // slots with one null still send three entries.
-                    for(int ihh__ = 0; ihh__ < acls.Length; ihh__++)
+                    for(int ix__ = 0; ix__ < acls.Length; ix__++)
                     {
-                        ((acls[ihh__] == null) ? new ACL() : acls[ihh__]).write__(os__);
+                        ((acls[ix__] == null) ? new ACL() : acls[ix__]).write__(os__);
                     }
                 }
                 // As with acls, a null groups array goes out as size 0, and null elements below
@@ -1003,9 +1003,9 @@ namespace Murmur
                 else
                 {
                     os__.writeSize(groups.Length);
-                    for(int ihh__ = 0; ihh__ < groups.Length; ihh__++)
+                    for(int ix__ = 0; ix__ < groups.Length; ix__++)
                     {
-                        ((groups[ihh__] == null) ? new Group() : groups[ihh__]).write__(os__);
+                        ((groups[ix__] == null) ? new Group() : groups[ix__]).write__(os__);
                     }
                 }
                 os__.writeBool(inherit);

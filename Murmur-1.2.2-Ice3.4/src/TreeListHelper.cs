@@ -28,8 +28,8 @@ namespace Murmur
             v__ = new Tree[sz__];
             for(int ix__ = 0; ix__ < sz__; ++ix__)
             {
-                IceInternal.ArrayPatcher<Tree> unm__ = new IceInternal.ArrayPatcher<Tree>("::Murmur::Tree", v__, ix__);
-                is__.readObject(unm__);
+                IceInternal.ArrayPatcher<Tree> spx = new IceInternal.ArrayPatcher<Tree>("::Murmur::Tree", v__, ix__);
+                is__.readObject(spx);
             }
             return v__;
         }

@@ -12,12 +12,12 @@ public sealed partial class ServerPrxHelper : Ice.ObjectPrxHelperBase, ServerPrx
     /// </summary>
     private void getACL_completed__(Ice.AsyncResult r__, Callback_Server_getACL cb__, Ice.ExceptionCallback excb__)
     {
-        ACL[] p1;
-        Group[] p2;
-        bool p3;
+        ACL[] acls__;
+        Group[] groups__;
+        bool inherit__;
         try
         {
-            this.end_getACL(out p1, out p2, out p3, r__);
+            this.end_getACL(out acls__, out groups__, out inherit__, r__);
         }
         catch (Ice.Exception ex__)
         {
@@ -30,7 +30,7 @@ public sealed partial class ServerPrxHelper : Ice.ObjectPrxHelperBase, ServerPrx
         }
         if (cb__ != null)
         {
-            cb__(p1, p2, p3);
+            cb__(acls__, groups__, inherit__);
         }
     }
 

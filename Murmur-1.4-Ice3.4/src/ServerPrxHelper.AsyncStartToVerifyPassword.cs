@@ -591,12 +591,12 @@ namespace Murmur
             // The return value is read only after the user-exception check. Reading it from a
             // reply that holds an exception would decode the wrong bytes.
             int ret__;
-            IceInternal.BasicStream iss__ = outAsync__.istr__;
+            IceInternal.BasicStream is__ = outAsync__.istr__;
             // The int sits inside the reply's encapsulation, so the start and end reads bracket it
             // exactly. Adding outputs means reading them inside this bracket in declaration order.
-            iss__.startReadEncaps();
-            ret__ = iss__.readInt();
-            iss__.endReadEncaps();
+            is__.startReadEncaps();
+            ret__ = is__.readInt();
+            is__.endReadEncaps();
             return ret__;
         }
 
