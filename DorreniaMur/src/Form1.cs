@@ -288,8 +288,7 @@ namespace DorreNia
       {
         // A single call returns every running id. This lets all rows show running or offline
         // before the slower per-server queries finish.
-        var runningIds = await connection.Session.Backend.Running(ct);
-        var running = runningIds.ToHashSet();
+        var running = (await connection.Session.Backend.Running(ct)).ToHashSet();
         ct.ThrowIfCancellationRequested();
 
         // Update the already-rendered fallback values. Stale data remains visible
@@ -684,7 +683,7 @@ namespace DorreNia
       UpdateFilteredRow(item, oldSort != SortValue(item));
     }
 
-    private void __updateServerCount()
+    private void _updateServerCount()
     {
       lblVirtualServerTitle.Text = $"Virtual Servers ({serverItems.Count}):";
     }
@@ -744,7 +743,7 @@ namespace DorreNia
       panelServerInfo.Visible = false;
       UpdateSearchHeader();
       // showServerInfoPanel replaced the title, so the count is restored here.
-      __updateServerCount();
+      _updateServerCount();
     }
 
     private void btnServerInfoCancel_Click(object sender, EventArgs e)
@@ -804,7 +803,7 @@ namespace DorreNia
           var item = new ServerListItem(row);
           serverItems.Add(row.Id, item);
           UpdateFilteredRow(item);
-          __updateServerCount();
+          _updateServerCount();
           await created.Set("port", port.ToString());
           await created.Set("users", slots.ToString());
           await created.Start();
@@ -1111,9 +1110,8 @@ namespace DorreNia
       string filename = dialog.FileName;
       await RunOperationAsync(async () =>
       {
-        Func<Task<VirtualServerEntity>> read = async () =>
-          Dorrenia.Snapshots.Decode(await File.ReadAllTextAsync(filename));
-        VirtualServerEntity data = await Task.Run(read);
+        VirtualServerEntity data = await Task.Run(async () =>
+          Dorrenia.Snapshots.Decode(await File.ReadAllTextAsync(filename)));
         // A null result means the file could not be read as a backup.
         if (data is null) throw new InvalidDataException("Invalid backup file.");
         string serverVersion = _meta.ServerVersion;
@@ -1193,8 +1191,8 @@ namespace DorreNia
 
       foreach (MurmurPlugin.VirtualServerEntity.OnlineUser u in users[c.Id])
       {
-        TreeNode tn2 = tn.Nodes.Add(u.Name);
-        tn2.ImageKey = tn2.SelectedImageKey = "user";
+        TreeNode userNode = tn.Nodes.Add(u.Name);
+        userNode.ImageKey = userNode.SelectedImageKey = "user";
         description = new System.Text.StringBuilder();
         // A negative id means the user is not registered.
         description.AppendLine(u.Name + (u.Id < 0 ? " (Unregistered)" : " (Registered)"));
@@ -1217,7 +1215,7 @@ namespace DorreNia
         {
           description.AppendLine("IP: " + new IPAddress(u.Address)?.ToString());
         }
-        tn2.Tag = description;
+        userNode.Tag = description;
         tn.ImageKey = tn.SelectedImageKey = "channel_on";
       }
 
@@ -1232,8 +1230,8 @@ namespace DorreNia
       if (c.Id == _defaultChannel)
         tn.NodeFont = defaultChannelFont;
 
-      foreach (MurmurPlugin.VirtualServerEntity.Channel new_c in children[c.Id])
-        _processChannel(new_c, children, users, tn);
+      foreach (MurmurPlugin.VirtualServerEntity.Channel child in children[c.Id])
+        _processChannel(child, children, users, tn);
     }
 
     private void treeChannelViewer_MouseMove(object sender, MouseEventArgs e)

@@ -158,7 +158,7 @@ namespace DorreNia
 
       // Drops the selected server if the filter hid its row.
       SyncServerSelection();
-      __updateServerCount();
+      _updateServerCount();
       listViewVirtualServers.Invalidate();
     }
 
