@@ -23,20 +23,19 @@ namespace DorreNia
         public static string GetVersionString(int version)
         {
             StringBuilder builder = new StringBuilder();
-            string s = string.Format("{0:X}", version);
+            string hex = string.Format("{0:X}", version);
 
             int length = 2;
 
-            for (int i = 0; i < s.Length; i += 2)
+            for (int i = 0; i < hex.Length; i += 2)
             {
                 // When the digit count is odd, the last piece is a single digit.
-                if (i + 2 > s.Length)
+                if (i + 2 > hex.Length)
                 {
-                    length = s.Length - i;
+                    length = hex.Length - i;
                 }
                 Console.WriteLine(length);
-                string ss= s.Substring(i, length).Trim(new char[] { '0' });
-                builder.Append(ss);
+                builder.Append(hex.Substring(i, length).Trim(new char[] { '0' }));
                 builder.Append('.');
             }
 

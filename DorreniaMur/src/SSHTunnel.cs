@@ -32,10 +32,7 @@ namespace DorreNia
                 method = new PasswordAuthenticationMethod(user, passphrase);
             }
 
-            ConnectionInfo con = new ConnectionInfo(host, (int)port, user, method);
-
-
-            _client = new SshClient(con);
+            _client = new SshClient(new ConnectionInfo(host, (int)port, user, method));
             // The host key is trusted only when the user accepts its fingerprint.
             _client.HostKeyReceived += (sender, e) => e.CanTrust = MessageBox.Show(
                 String.Format("Host key of {0}:{1} ({2}):\nSHA256:{3}\n\nDo you trust this host?", host, port, e.HostKeyName, e.FingerPrintSHA256),

@@ -36,10 +36,9 @@ namespace DorreNia
         {
             try
             {
-                IPAddress ip;
                 // A host name is replaced in Connection.Address by its first resolved address.
                 // Later steps and log lines see the IP, and the stored connection keeps it.
-                if (!IPAddress.TryParse(this.Connection.Address, out ip))
+                if (!IPAddress.TryParse(this.Connection.Address, out _))
                 {
                     Log.Info(String.Format("Resolving hostname {0}", this.Connection.Address));
                     this.Connection.Address = Dns.GetHostAddresses(this.Connection.Address)[0].ToString();
@@ -51,9 +50,9 @@ namespace DorreNia
                     // within a timeout of 3, and shows the error to the user before throwing.
                     if (MurmurPlugin.Helper.IsPortOpened(this.Connection.Address, this.Connection.SSH.LocalPort, 3))
                     {
-                        string e = String.Format("Port {0} on {1} is busy", this.Connection.SSH.LocalPort, this.Connection.Address);
-                        MessageBox.Show(e, "Can not create SSH tunnel", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        throw new Exception(e);
+                        string message = String.Format("Port {0} on {1} is busy", this.Connection.SSH.LocalPort, this.Connection.Address);
+                        MessageBox.Show(message, "Can not create SSH tunnel", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        throw new Exception(message);
                     }
 
                     _ssh = new SSHTunnel();

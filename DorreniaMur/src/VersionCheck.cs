@@ -36,9 +36,9 @@ namespace DorreNia
                 nv.Add("d", data);            
                        
 
-                WebClient _client = new WebClient();
-                _client.UploadValuesCompleted += new UploadValuesCompletedEventHandler(client_CheckComplete);
-                _client.UploadValuesAsync(_uri, nv);
+                WebClient client = new WebClient();
+                client.UploadValuesCompleted += new UploadValuesCompletedEventHandler(client_CheckComplete);
+                client.UploadValuesAsync(_uri, nv);
             }
             catch (Exception e)
             {
