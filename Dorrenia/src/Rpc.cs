@@ -75,7 +75,7 @@ public sealed class Rpc
     /// "[..^5]" strips the "Async" suffix, so "startAsync" is listed as "start".
     /// </summary>
     public static object Describe(ObjectPrx target) => Methods(target)
-        .ToDictionary(m => { var n = m.Name; return n[..^5]; }, m => Inputs(m).ToDictionary(p => p.Name!, p => p.ParameterType.ToString()!));
+        .ToDictionary(m => m.Name[..^5], m => Inputs(m).ToDictionary(p => p.Name!, p => p.ParameterType.ToString()!));
 
     public async Task<object?> Call(ObjectPrx target, string operation, JsonObject args, CancellationToken ct)
     {
