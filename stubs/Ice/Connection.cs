@@ -20,7 +20,7 @@ public class IPConnectionInfo : ConnectionInfo
 public sealed class Connection
 {
     private const int HeaderSize = 14;
-    private const byte RequestMessage = 0, ReplyMessage = 2, ValidateConnectionMessage = 3, CloseConnectionMessage = 4;
+    internal const byte RequestMessage = 0, ReplyMessage = 2, ValidateConnectionMessage = 3, CloseConnectionMessage = 4;
 
     private readonly Communicator communicator;
     private readonly TcpClient client;
@@ -147,7 +147,7 @@ public sealed class Connection
             throw new MarshalException("Bad magic in a message header.");
         if (header[4] != 1) throw new MarshalException($"Unsupported protocol {header[4]}.{header[5]}.");
         if (header[9] == 2) throw new MarshalException("Compressed messages are not supported.");
-        var size = new InputStream(null, header, 10, 14).readInt();
+        var size = new InputStream(null, header, 10, HeaderSize).readInt();
         if (size < HeaderSize) throw new MarshalException("Invalid message size.");
         var body = new byte[size - HeaderSize];
         if (!await FillAsync(body).ConfigureAwait(false)) throw new ConnectionLostException("The peer closed the connection within a message.");

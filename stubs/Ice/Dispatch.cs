@@ -157,7 +157,7 @@ public static class CurrentExtensions
     public static OutputStream startReplyStream(this Current current, ReplyStatus replyStatus = ReplyStatus.Ok)
     {
         var ostr = new OutputStream(Util.Encoding_1_0);
-        Connection.WriteHeader(ostr, 2);
+        Connection.WriteHeader(ostr, Connection.ReplyMessage);
         ostr.writeInt(current.requestId);
         ostr.writeByte((byte)replyStatus);
         return ostr;

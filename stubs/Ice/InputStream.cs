@@ -301,13 +301,13 @@ public sealed class InputStream
         else
         {
             var start = pos;
-            var known = encaps.typeIds.Count;
+            var typeIdCount = encaps.typeIds.Count;
             var typeId = startSlice() ?? throw new MarshalException("Compact type ids are not supported.");
             var type = SliceTypeIdAttribute.Find(typeId);
             if (type is null || !typeof(Value).IsAssignableFrom(type)) throw new MarshalException($"No class for type id {typeId}.");
             // The instance reads its slice header again: forget a type id string this peek added
             // (an index refers to an id already known and adds none).
-            if (encaps.typeIds.Count > known) encaps.typeIds.RemoveAt(known);
+            if (encaps.typeIds.Count > typeIdCount) encaps.typeIds.RemoveAt(typeIdCount);
             pos = start;
             v = (Value)Activator.CreateInstance(type)!;
             encaps.values[++encaps.valueIndex] = v;
