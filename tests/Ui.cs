@@ -12,7 +12,7 @@ namespace Dorrenia.Tests;
 /// </summary>
 public sealed class Ui : IDisposable
 {
-    private static readonly Lazy<Control> Thread = new(() =>
+    private static readonly Lazy<Control> UiThread = new(() =>
     {
         Control? marshal = null;
         var ready = new ManualResetEventSlim();
@@ -38,7 +38,7 @@ public sealed class Ui : IDisposable
     {
         Folder = folder ?? Workspace();
         var shown = new ManualResetEventSlim();
-        Form = (Form1)Thread.Value.Invoke(new Func<Form1>(() =>
+        Form = (Form1)UiThread.Value.Invoke(new Func<Form1>(() =>
         {
             var form = new Form1();
             form.Shown += (_, _) => shown.Set();
